@@ -1,0 +1,98 @@
+namespace HTMLWYSIWYG
+{
+	/// <summary>
+	/// Every member has an explicit number, so reordering members never changes a value. 1 through
+	/// 79 are consecutive, and a new member needs a number not already used.
+	/// </summary>
+	public enum HtmlCommandIdentifier
+	{
+		Position2D = 1,
+		AbsolutePosition = 2,
+		BackColor = 3,
+		BlockDirLTR = 4,
+		BlockDirRTL = 5,
+		Bold = 6,
+		BrowseMode = 7,
+		ClearAuthenticationCache = 8,
+		Copy = 9,
+		CreateBookmark = 10,
+		CreateLink = 11,
+		Cut = 12,
+		Delete = 13,
+		DirLTR = 14,
+		DirRTL = 15,
+		EditMode = 16,
+		FontName = 17,
+		FontSize = 18,
+		ForeColor = 19,
+		FormatBlock = 20,
+		Indent = 21,
+		InlineDirLTR = 22,
+		InlineDirRTL = 23,
+		InsertButton = 24,
+		InsertFieldset = 25,
+		InsertHorizontalRule = 26,
+		InsertIFrame = 27,
+		InsertImage = 28,
+		InsertInputButton = 29,
+		InsertInputCheckbox = 30,
+		InsertInputFileUpload = 31,
+		InsertInputHidden = 32,
+		InsertInputImage = 33,
+		InsertInputPassword = 34,
+		InsertInputRadio = 35,
+		InsertInputReset = 36,
+		InsertInputSubmit = 37,
+		InsertInputText = 38,
+		InsertMarquee = 39,
+		InsertOrderedList = 40,
+		InsertParagraph = 41,
+		InsertSelectDropdown = 42,
+		InsertSelectListbox = 43,
+		InsertTextArea = 44,
+		InsertUnorderedList = 45,
+		Italic = 46,
+		JustifyCenter = 47,
+		JustifyFull = 48,
+		JustifyLeft = 49,
+		JustifyNone = 50,
+		JustifyRight = 51,
+		LiveResize = 52,
+		MultipleSelection = 53,
+		Open = 54,
+		Outdent = 55,
+		OverWrite = 56,
+		Paste = 57,
+		PlayImage = 58,
+		Print = 59,
+		Redo = 60,
+		Refresh = 61,
+		RemoveFormat = 62,
+		RemoveParaFormat = 63,
+		SaveAs = 64,
+		SelectAll = 65,
+		SizeToControl = 66,
+		SizeToControlHeight = 67,
+		SizeToControlWidth = 68,
+		Stop = 69,
+		StopImage = 70,
+		StrikeThrough = 71,
+		Subscript = 72,
+		Superscript = 73,
+		UnBookmark = 74,
+		Underline = 75,
+		Undo = 76,
+		Unlink = 77,
+		Unselect = 78,
+
+		/// <summary>
+		/// ShowAllTags continues the sequence after Unselect.
+		/// </summary>
+		ShowAllTags = 79, 
+
+		/// <summary>
+		/// None is declared last but is 0, the value of an unset field of this type.
+		/// </summary>
+		None = 0,
+	}
+}

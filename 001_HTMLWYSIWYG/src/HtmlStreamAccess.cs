@@ -1,0 +1,11 @@
+namespace HTMLWYSIWYG
+{
+    /// <summary>
+    /// Read is 0 and is the default value.
+    /// </summary>
+    public enum HtmlStreamAccess
+    {
+        Read,
+        Write
+    }
+}
