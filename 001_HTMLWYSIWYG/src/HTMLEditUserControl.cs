@@ -903,7 +903,7 @@ namespace HTMLWYSIWYG
         /// </summary>
         private void editor_SelectionChanged(object sender, HtmlEditorEventArgs e)
         {
-            if ((this.editor.Document != null) && (this.TextChanged != null))
+            if ((this.editor.domDocument != null) && (this.TextChanged != null))
             {
                 this.TextChanged(this, null);
             }
@@ -917,11 +917,11 @@ namespace HTMLWYSIWYG
             // returns at once while this flag is set, so reading the selection never writes styles
             // back into the document.
             this.changeIsOnProgress = true;
-            if (this.editor.Document.ActiveElement != null)
+            if (this.editor.domDocument.activeElement != null)
             {
                 // The toolbar is refreshed only when the focused element is editable. Otherwise
                 // the buttons keep their previous state.
-                if (HtmlSelection.IsEditableElement(this.editor.Document.ActiveElement) != false)
+                if (HtmlSelection.IsEditableElement(this.editor.domDocument.activeElement) != false)
                 {
                     this.UpdateFontStyles();
                     this.UpdateJustificationCommands();
@@ -1082,7 +1082,7 @@ namespace HTMLWYSIWYG
         /// </summary>
         public string getHTML()
         {
-            string tagHtml = this.editor.Document.Body.InnerHtml;
+            string tagHtml = this.editor.Body;
             HtmlAgilityPack.HtmlDocument hap = new HtmlAgilityPack.HtmlDocument();
             hap.LoadHtml(tagHtml);
             hap.OptionFixNestedTags = true;

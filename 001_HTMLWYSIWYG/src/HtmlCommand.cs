@@ -832,7 +832,7 @@ namespace HTMLWYSIWYG
       // The command group is always CGID_MSHTML, so the number is read as an MSHtml id, never as
       // one of the Standard ids. The value goes in as a one-element array. A null showUI maps to
       // DoDefault, true to PromptUser and false to DontPromptUser.
-      bool ret = target.Exec(ref mSHTMLCmdGroup, command, showUI.HasValue ? (showUI.Value ? Native.OleCmdExecOpt.PromptUser : Native.OleCmdExecOpt.DontPromptUser) : Native.OleCmdExecOpt.DoDefault, new object[] { value }, ref output);
+      bool ret = target.Exec(ref mSHTMLCmdGroup, command, showUI.HasValue ? (showUI.Value ? Native.OleCmdExecOpt.PROMPTUSER : Native.OleCmdExecOpt.DONTPROMPTUSER) : Native.OleCmdExecOpt.DODEFAULT, new object[] { value }, ref output);
       // The cast runs before ret is checked, so a type mismatch throws even when the call failed.
       // A boxed result must be unboxed to its exact type: if the command returns a boxed Int32, T
       // = Int64 throws InvalidCastException. A null output becomes default(T).
@@ -1221,7 +1221,7 @@ namespace HTMLWYSIWYG
     {
       // Both undo methods act on the editor's document, not on this command's target. A unit
       // therefore covers the whole document even when the command targets a range.
-      mshtml.IHTMLDocument4 document4 = (mshtml.IHTMLDocument4)editor.Document.DomDocument;
+      mshtml.IHTMLDocument4 document4 = (mshtml.IHTMLDocument4)editor.domDocument;
       mshtml.IMarkupServices markupServices = (mshtml.IMarkupServices)document4;
 
       mshtml.IMarkupServices2 markupServices2 = (mshtml.IMarkupServices2)markupServices;
@@ -1239,7 +1239,7 @@ namespace HTMLWYSIWYG
     /// </remarks>
     public void StartUndoUnit(UInt16 pchtitle)
     {
-      mshtml.IMarkupServices markupServices = (mshtml.IMarkupServices)editor.Document.DomDocument;
+      mshtml.IMarkupServices markupServices = (mshtml.IMarkupServices)editor.domDocument;
 
       mshtml.IMarkupServices2 markupServices2 = (mshtml.IMarkupServices2)markupServices;
       // The title is passed by reference as the interface requires. Every call here must be

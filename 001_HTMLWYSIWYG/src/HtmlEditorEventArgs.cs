@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.ViewInfo;
-using ScintillaNet;
 
 namespace HTMLWYSIWYG {
     /// <summary>

@@ -199,6 +199,12 @@ namespace DrasaFen
                     string registrationCode = xmlDocument.DocumentElement.ChildNodes[2].InnerText;
 
                     string productCode = xmlDocument.DocumentElement.ChildNodes[5].InnerText;
+                    if (nisCallEntityCode == "True")
+                    {
+                        //error
+                        MessageBox.Show(this, xmlDocument.DocumentElement.ChildNodes[1].InnerText, ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
                     SaveRegistrationFile(registrationCode, productCode);
                 }
                 else

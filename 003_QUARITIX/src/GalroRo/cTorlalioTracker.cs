@@ -247,11 +247,10 @@ namespace GalroRo
 			pbScreenshots.MouseUp += new MouseEventHandler(this.pbScreenshots_MouseUp);
 			pbScreenshots.Paint += new PaintEventHandler(this.pbScreenshots_Paint);
 
-			if (DrawingImage != null)
+			if (DrawingImage == null)
 			{
-				DrawingImage = new Bitmap(pbScreenshots.Image, pbScreenshots.ClientRectangle.Width, pbScreenshots.ClientRectangle.Height);
+				DrawingImage = new Bitmap(pbScreenshots.ClientRectangle.Width, pbScreenshots.ClientRectangle.Height);
 				Graphics g = Graphics.FromImage(DrawingImage);
-				g.DrawImage(pbScreenshots.Image, 0, 0);
 				if (pbScreenshots.Image !=null)
 					g.DrawImage(pbScreenshots.Image, 0, 0);
 				else
@@ -345,9 +344,9 @@ namespace GalroRo
 
 					Pen pn = new Pen(Color.Red, 4);
 					pn.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-					// Dragging up or left gives a negative width or height. GetSelection leaves
-					// such rectangles out.
-					DrawingRect = new Rectangle(ptStart.X, ptStart.Y, e.X - ptStart.X, e.Y - ptStart.Y);
+					// Dragging up or left puts the pointer at the top or left corner, so the size
+					// stays positive.
+					DrawingRect = Rectangle.FromLTRB(Math.Min(ptStart.X, e.X), Math.Min(ptStart.Y, e.Y), Math.Max(ptStart.X, e.X), Math.Max(ptStart.Y, e.Y));
 					gImg.DrawRectangle(pn, DrawingRect);
 
 					DrawImgOnPic(TrackerImage);
@@ -461,13 +460,13 @@ namespace GalroRo
 							else if (e.X > RefRect.Right)
 							{
 								SelectedNode.rc.X = RefRect.Right;
-								SelectedNode.rc.Width = RefRect.Right - e.X;
+								SelectedNode.rc.Width = e.X - RefRect.Right;
 								m_enRBorder = RESIZE_BORDER.RB_RIGHTBOTTOM;
 								RefRect = new Rectangle(SelectedNode.rc.Location, SelectedNode.rc.Size);
 							}
 							else if (e.Y < RefRect.Top)
 							{
-								SelectedNode.rc.Y = RefRect.Top;
+								SelectedNode.rc.Y = e.Y;
 								SelectedNode.rc.Height = RefRect.Top - e.Y;
 								m_enRBorder = RESIZE_BORDER.RB_LEFTTOP;
 								RefRect = new Rectangle(SelectedNode.rc.Location, SelectedNode.rc.Size);
@@ -489,7 +488,7 @@ namespace GalroRo
 							}
 							else if (e.X < RefRect.Left)
 							{
-								SelectedNode.rc.X = RefRect.Left;
+								SelectedNode.rc.X = e.X;
 								SelectedNode.rc.Width = RefRect.Left - e.X;
 								m_enRBorder = RESIZE_BORDER.RB_LEFTTOP;
 								RefRect = new Rectangle(SelectedNode.rc.Location, SelectedNode.rc.Size);
@@ -518,14 +517,14 @@ namespace GalroRo
 							}
 							else if (e.X < RefRect.Left)
 							{
-								SelectedNode.rc.X = RefRect.Left;
+								SelectedNode.rc.X = e.X;
 								SelectedNode.rc.Width = RefRect.Left - e.X;
 								m_enRBorder = RESIZE_BORDER.RB_LEFTBOTTOM;
 								RefRect = new Rectangle(SelectedNode.rc.Location, SelectedNode.rc.Size);
 							}
 							else if (e.Y < RefRect.Top)
 							{
-								SelectedNode.rc.Y = RefRect.Top;
+								SelectedNode.rc.Y = e.Y;
 								SelectedNode.rc.Height = RefRect.Top - e.Y;
 								m_enRBorder = RESIZE_BORDER.RB_RIGHTTOP;
 								RefRect = new Rectangle(SelectedNode.rc.Location, SelectedNode.rc.Size);
@@ -712,6 +711,9 @@ namespace GalroRo
 					if (temp == ListHead)
 						ListHead = temp.next;
 					temp = null;
+					SelectedNode = null;
+					m_enMM = MOUSE_MODE.MM_NONE;
+					RePaintPic();
 					return true;
 				}
 				temp = temp.prev;

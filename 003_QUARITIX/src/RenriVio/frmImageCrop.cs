@@ -36,14 +36,16 @@ namespace RenriVio
 
         private void cmdGetSelection_Click(object sender, System.EventArgs e)
         {
-            MT.GetSelection();
+            if (MT.GetSelection().Length == 0 || pictureBox.Image == null) return;
             Rectangle area = MT.GetSelectedRectangle();
 
             //ImageDraw component objects
             ImageDraw imgDw = new ImageDraw(); //ImageDraw is the main class of the component
             imgDw.ImageFormat = ImageDrawFormat.Jpeg;
             imgDw.JpegCompressionLevel = 80; //Compression level 80% for better quality
-            ImageElement imgImage = ImageElement.FromFile(this.txtFIlePath.Text); //Image Element object
+            string shownImageFile = System.IO.Path.GetTempFileName(); //the image shown (callers set only pictureBox.Image)
+            pictureBox.Image.Save(shownImageFile, System.Drawing.Imaging.ImageFormat.Png);
+            ImageElement imgImage = ImageElement.FromFile(shownImageFile); //Image Element object
 
             //Create a crop action object and set its properties
             Crop crop = new Crop(); //Crop class object
@@ -156,7 +158,7 @@ namespace RenriVio
 
         private void btnSaveAndinsert_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = savedImageFile == "" ? DialogResult.Cancel : DialogResult.OK;
             this.Close();
         }
 

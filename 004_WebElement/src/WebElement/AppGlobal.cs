@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using HtmlEditor;
-using Starksoft.Net.Ftp;
 using System.Management;
 using System.Security.Cryptography;
 

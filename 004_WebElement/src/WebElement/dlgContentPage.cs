@@ -2009,7 +2009,7 @@ namespace WebElement
         private void AddNewFile()
         {
 
-            DrasaFen.ProjectFile file = new DrasaFen.ProjectFile();
+            WebElement.ProjectFile file = new WebElement.ProjectFile();
             file.MenuId = tempsId;
             file.PageTransition = cbAnimationType.SelectedIndex;
             if (blogRssControl != null)
@@ -2182,7 +2182,7 @@ namespace WebElement
         private void AddNewMenu(Guid menuId, int Id, int parentMenuId, string menuDescription, bool showPageTitleOnMenu)
         {
 
-            DrasaFen.ProjectMenu menu = new DrasaFen.ProjectMenu();
+            WebElement.ProjectMenu menu = new WebElement.ProjectMenu();
 
             menu.FileType = (int)PageType;
             menu.MenuId = menuId;
@@ -2379,10 +2379,10 @@ namespace WebElement
         /// Menus sorted by Id ascending, so loadMenu can renumber them 0, 1, 2... in their existing
         /// order.
         /// </summary>
-        private IOrderedEnumerable<DrasaFen.ProjectMenu> projectMenusOrderedById()
+        private IOrderedEnumerable<WebElement.ProjectMenu> projectMenusOrderedById()
         {
 
-            IOrderedEnumerable<DrasaFen.ProjectMenu> orderedElements = ClassMyProjectGlobal.myProject.ProjectMenus.OrderBy(element => element.Id);
+            IOrderedEnumerable<WebElement.ProjectMenu> orderedElements = ClassMyProjectGlobal.myProject.ProjectMenus.OrderBy(element => element.Id);
             return orderedElements;
         }
 

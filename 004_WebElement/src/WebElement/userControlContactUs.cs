@@ -9,8 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using InstantOutsourcing;
-using QUARITIXAddInDatabase;
 
 namespace WebElement
 {

@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CAD.Core;
 using DevExpress.XtraEditors;
 using RenriVio.Properties;
 

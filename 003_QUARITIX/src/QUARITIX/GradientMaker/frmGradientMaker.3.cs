@@ -169,9 +169,7 @@ namespace QUARITIX.GradientMaker
 	                numericUpDown_CenterHeight.Value = us.Configuration.ImageOptions.CenterHeight;
 	                numericUpDown_CenterWidth.Value = us.Configuration.ImageOptions.CenterWidth;
 	                this.SetStartColor(us.Configuration.ImageOptions.StartColor);
-	                checkBox_EndColor.Checked = us.Configuration.ImageOptions.EndColorEnabled;
 	                this.SetEndColor(us.Configuration.ImageOptions.EndColor);
-	                checkBox_ImageEnableBlend.Checked = us.Configuration.ImageBlend.Enabled;
 	                trackBar_Blend1.Value = us.Configuration.ImageBlend.Blend[0];
 	                trackBar_Blend2.Value = us.Configuration.ImageBlend.Blend[1];
 	                trackBar_Blend3.Value = us.Configuration.ImageBlend.Blend[2];
@@ -181,6 +179,9 @@ namespace QUARITIX.GradientMaker
 	                trackBar_Blend7.Value = us.Configuration.ImageBlend.Blend[6];
 	                trackBar_Blend8.Value = us.Configuration.ImageBlend.Blend[7];
 	                trackBar_Blend9.Value = us.Configuration.ImageBlend.Blend[8];
+	                // After the sliders, whose handlers switch blend and the end colour on.
+	                checkBox_ImageEnableBlend.Checked = us.Configuration.ImageBlend.Enabled;
+	                checkBox_EndColor.Checked = us.Configuration.ImageOptions.EndColorEnabled;
 	                toolTip.SetToolTip(trackBar_Blend1, trackBar_Blend1.Value.ToString() + " %");
 	                toolTip.SetToolTip(trackBar_Blend2, trackBar_Blend2.Value.ToString() + " %");
 	                toolTip.SetToolTip(trackBar_Blend3, trackBar_Blend3.Value.ToString() + " %");
@@ -245,10 +246,8 @@ namespace QUARITIX.GradientMaker
 					numericUpDown_TextCenterWidth.Value = us.Configuration.TextOptions.CenterWidth;
 					this.SetTextStartColor(us.Configuration.TextOptions.StartColor);
 					numericUpDown_TextStartAlpha.Value = us.Configuration.TextOptions.StartAlpha;
-					checkBox_TextEndColor.Checked = us.Configuration.TextOptions.EndColorEnabled;
 					this.SetTextEndColor(us.Configuration.TextOptions.EndColor);
 					numericUpDown_TextEndAlpha.Value = us.Configuration.TextOptions.EndAlpha;
-					checkBox_EnableTextBlend.Checked = us.Configuration.TextBlend.Enabled;
 					trackBar_TextBlend1.Value = us.Configuration.TextBlend.Blend[0];
 					trackBar_TextBlend2.Value = us.Configuration.TextBlend.Blend[1];
 					trackBar_TextBlend3.Value = us.Configuration.TextBlend.Blend[2];
@@ -258,6 +257,9 @@ namespace QUARITIX.GradientMaker
 					trackBar_TextBlend7.Value = us.Configuration.TextBlend.Blend[6];
 					trackBar_TextBlend8.Value = us.Configuration.TextBlend.Blend[7];
 					trackBar_TextBlend9.Value = us.Configuration.TextBlend.Blend[8];
+					// After the sliders, whose handlers switch blend and the end colour on.
+					checkBox_EnableTextBlend.Checked = us.Configuration.TextBlend.Enabled;
+					checkBox_TextEndColor.Checked = us.Configuration.TextOptions.EndColorEnabled;
 					toolTip.SetToolTip(trackBar_TextBlend1, trackBar_TextBlend1.Value.ToString() + " %");
 					toolTip.SetToolTip(trackBar_TextBlend2, trackBar_TextBlend2.Value.ToString() + " %");
 					toolTip.SetToolTip(trackBar_TextBlend3, trackBar_TextBlend3.Value.ToString() + " %");

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Neodynamic.SDK.ImageDraw;
 using ZetaColorEditor.Runtime;
 using Font=System.Drawing.Font;
 
