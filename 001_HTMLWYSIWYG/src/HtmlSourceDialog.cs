@@ -28,7 +28,7 @@ namespace HTMLWYSIWYG
                 AddRow(table, "Before the <html> tag:", txtBeforeHtmlTag, 20);
                 AddRow(table, "Custom header (inside <head>):", txtHeader, 20);
             }
-            txtBody.Text = body;
+            txtBody.Text = body == null ? string.Empty : body.Trim();
             AddRow(table, "Body:", txtBody, regions ? 60 : 100);
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             Button cancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };

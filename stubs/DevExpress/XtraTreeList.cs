@@ -38,6 +38,7 @@ namespace DevExpress.XtraTreeList
         object dataSource;
         IBindingList boundList;
         int initCount;
+        bool building;
         TreeListNode focused;
 
         public TreeList()
@@ -112,12 +113,14 @@ namespace DevExpress.XtraTreeList
                 (parent?.Nodes ?? Nodes).List.Add(n);
             }
             BeginUpdate();
+            building = true;
             try
             {
+                SelectedNode = null;
                 base.Nodes.Clear();
                 foreach (var n in Nodes) base.Nodes.Add(CreateView(n));
             }
-            finally { EndUpdate(); }
+            finally { building = false; EndUpdate(); }
             if (Nodes.Count > 0) SelectedNode = Nodes[0].View;
             else RaiseFocusedNodeChanged(null);
         }
@@ -146,7 +149,7 @@ namespace DevExpress.XtraTreeList
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
-            RaiseFocusedNodeChanged(e.Node?.Tag as TreeListNode);
+            if (!building) RaiseFocusedNodeChanged(e.Node?.Tag as TreeListNode);
         }
 
         internal void ColumnsChanged() { if (dataSource != null) RefreshDataSource(); }

@@ -1,6 +1,13 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using DrasaFen;
 
 namespace WebElement
 {
@@ -27,6 +34,9 @@ namespace WebElement
             AddItem(menuFile, "Save &as...", delegate { SaveProject(null); });
             menuFile.DropDownItems.Add(new ToolStripSeparator());
             AddItem(menuFile, "E&xit", delegate { Close(); });
+            ToolStripMenuItem menuHelp = AddMenu("&Help");
+            AddItem(menuHelp, "&Register...", delegate { ShowRegistration(); });
+            AddItem(menuHelp, "&Buy...", delegate { ShowUpgradeOffer(); });
 
             listBoxPages = new ListBox();
             listBoxPages.Dock = DockStyle.Fill;
@@ -136,6 +146,73 @@ namespace WebElement
             }
             Text = string.Format("{0} - {1}", Application.ProductName,
                 projectFileName == null ? "New project" : System.IO.Path.GetFileName(projectFileName));
+        }
+
+        /// <summary>
+        /// The promotion read by the update check (AutoUpdateConfig.LoadPromotion returned true), or null.
+        /// </summary>
+        private AutoUpdateConfig promotion;
+
+        /// <summary>
+        /// Help > Register: activation with this machine's id; the licence files go under the application
+        /// data folders. The edition stays demo whatever the dialog returns.
+        /// </summary>
+        public void ShowRegistration()
+        {
+            string product = Application.ProductName;
+            string commonData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), product);
+            // dlgRegistration creates ApplicationDataFolder + product name by plain concatenation
+            string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + Path.DirectorySeparatorChar;
+            using (dlgRegistration dlg = new dlgRegistration(MachineId(), Application.ProductVersion, commonData, appData,
+                       Path.Combine(appData + product, product + ".lic"), product, Path.Combine(commonData, product + ".lic"),
+                       RegistrationTypeENUM.APPRegistration, product, UILanguage(), new AppSettings()))
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Help > Buy: the upgrade offer, with the promotion's discount and coupon when there is one;
+        /// Register on it opens the registration.
+        /// </summary>
+        public void ShowUpgradeOffer()
+        {
+            string discount = promotion == null ? null : promotion.Webelement;
+            using (frmUpgradeMyApplication dlg = new frmUpgradeMyApplication(promotion == null ? null : promotion.WebelementCoupon,
+                       discount, !string.IsNullOrEmpty(discount), promotion == null ? null : promotion.WebelementEndPromoDate))
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    ShowRegistration();
+                }
+            }
+        }
+
+        /// <summary>
+        /// This machine's id for activation: a hash of its name and its first network card's address.
+        /// </summary>
+        private static string MachineId()
+        {
+            string mac = NetworkInterface.GetAllNetworkInterfaces()
+                .Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                .OrderBy(n => n.Id)
+                .Select(n => n.GetPhysicalAddress().ToString())
+                .FirstOrDefault(a => a.Length > 0) ?? "";
+            using (SHA1 sha = SHA1.Create())
+            {
+                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName + "|" + mac));
+                return BitConverter.ToString(hash, 0, 10).Replace("-", "");
+            }
+        }
+
+        private static ENUMLanguageList UILanguage()
+        {
+            switch (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName)
+            {
+                case "fr": return ENUMLanguageList.FRENCH;
+                case "es": return ENUMLanguageList.ESPAGNOL;
+                default: return ENUMLanguageList.ENGLISH;
+            }
         }
     }
 }

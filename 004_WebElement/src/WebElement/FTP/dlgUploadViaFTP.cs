@@ -213,9 +213,10 @@ namespace WebElement.FTP {
             ArrayList createdFolders = new ArrayList();
 
             int port = 21;
-            Int32.TryParse(ClassMyProjectGlobal.myProject.FTPPort, out port);
+            if (!Int32.TryParse(ClassMyProjectGlobal.myProject.FTPPort, out port)) port = 21;
             ftp = new FtpClient(ClassMyProjectGlobal.myProject.FTPAddress, port);
-            ftp.FileTransferType = TransferType.Ascii;
+            // Binary: in ASCII mode the server rewrites line ends, which corrupts images and other binary files.
+            ftp.FileTransferType = TransferType.Binary;
             ftp.DataTransferMode = TransferMode.Passive;
 
             imageListBoxControl1.Items.Clear();
@@ -243,10 +244,10 @@ namespace WebElement.FTP {
                     // "/www", the line below turns that into "/www/img/a.png".
                     string rootPath = System.IO.Path.GetFullPath(f).Replace(System.IO.Path.GetFullPath(folderWithFiles), "");
                     string path = string.Format("{0}{1}", ClassMyProjectGlobal.myProject.FTPRootDirectory, rootPath).Replace("\\", "/");
-                    // Removing the file name leaves only the directory part, which is then split
-                    // on '/'. "/www/img/" splits into "", "www", "img", "", and the empty pieces
-                    // are skipped below.
-                    var paths = path.Replace(fileInfo.Name, "").Split(new char[] { '/' });
+                    // Cutting the file name off the end leaves only the directory part, which is
+                    // then split on '/'. "/www/img/" splits into "", "www", "img", "", and the
+                    // empty pieces are skipped below.
+                    var paths = path.Substring(0, path.Length - fileInfo.Name.Length).Split(new char[] { '/' });
                     string createdPath = "";
                     foreach (var p in paths) {
                         if (cancelJob) break;
@@ -255,7 +256,7 @@ namespace WebElement.FTP {
                         }
 
                         createdPath += p;
-                        string ftpCreatedPath = string.Format("ftp://{0}/{1}", ClassMyProjectGlobal.myProject.FTPAddress, createdPath);
+                        string ftpCreatedPath = string.Format("ftp://{0}:{2}/{1}", ClassMyProjectGlobal.myProject.FTPAddress, createdPath, port);
                         // createdFolders holds directories already confirmed or created during
                         // this run. Each remote directory costs one existence check at most, not
                         // one check per file.
@@ -264,7 +265,7 @@ namespace WebElement.FTP {
                             // not be created is never cached and is tried again for the next file.
                             if (!FtpDirectoryExists(ftpCreatedPath, ClassMyProjectGlobal.myProject.FTPUserName, decryptedPassword)) {
                                 if (!CreateFolder(ftpCreatedPath, ClassMyProjectGlobal.myProject.FTPUserName, decryptedPassword)) {
-                                    continue;
+                                    // No continue: the "/" below must still follow this segment.
                                 }
                                 else {
 
@@ -503,16 +504,16 @@ namespace WebElement.FTP {
 
 
         /// <summary>
-        /// Sending PWD against the directory URI makes the request fail when the path cannot be
-        /// entered. Any WebException counts as "does not exist", including a login or network
-        /// failure.
+        /// Listing the directory URI (NLST) makes the request fail when the path does not exist;
+        /// PWD would not tell, as some FtpWebRequest builds send it without entering the path.
+        /// Any WebException counts as "does not exist", including a login or network failure.
         /// </summary>
         public bool FtpDirectoryExists(string directoryPath, string ftpUser, string ftpPassword) {
             bool IsExists = true;
             try {
                 FtpWebRequest request = (FtpWebRequest)WebRequest.Create(directoryPath);
                 request.Credentials = new NetworkCredential(ftpUser, ftpPassword);
-                request.Method = WebRequestMethods.Ftp.PrintWorkingDirectory;
+                request.Method = WebRequestMethods.Ftp.ListDirectory;
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 response.Close();
             }
