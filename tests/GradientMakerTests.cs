@@ -47,14 +47,19 @@ namespace Tests
 
         static bool Near(Color a, Color b) => Math.Abs(a.R - b.R) < 40 && Math.Abs(a.G - b.G) < 40 && Math.Abs(a.B - b.B) < 40;
 
-        /// <summary>Runs answer on the next modal dialog (file dialog or message box) once it is up.</summary>
+        /// <summary>
+        /// Runs answer on the next modal dialog of this thread (file dialog or message box) once it
+        /// has been up a moment: Mono's file dialog makes thumbnails on a thread of its own, which
+        /// fails if the dialog closes under it.
+        /// </summary>
         static void WhenDialog(Action<Form> answer)
         {
             Timer timer = new Timer { Interval = 200 };
+            int seen = 0;
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.InvokeRequired);
+                if (dialog == null || ++seen < 4) return;
                 timer.Dispose();
                 answer(dialog);
             };
@@ -69,7 +74,7 @@ namespace Tests
                 ComboBox types = boxes.First(c => c.Items.Count > 0 && c.Items.Cast<object>().All(i => i.ToString().Contains("(*.")));
                 types.SelectedIndex = filterIndex - 1;
                 boxes.First(c => c != types && c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                (d.AcceptButton as Button).PerformClick();
+                WhenDialog(same => (same.AcceptButton as Button).PerformClick()); // the type change refreshes the view
             });
         }
 
@@ -93,7 +98,7 @@ namespace Tests
             mode.SelectedIndex = 4; // at the angle: 90 degrees runs top to bottom
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Angle").Value = 90;
             b = Draw();
-            Assert.True(Near(b.GetPixel(60, 2), Color.Red) && Near(b.GetPixel(60, b.Height - 3), Color.Blue));
+            Assert.True(Near(b.GetPixel(60, 2), Color.Red) && Near(b.GetPixel(60, b.Height - 3), Color.Blue), b.GetPixel(60, 2) + " " + b.GetPixel(60, b.Height - 3));
 
             mode.SelectedIndex = 5; // path gradient: start colour at the centre point
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterWidth").Value = 25;
@@ -161,7 +166,7 @@ namespace Tests
             string[] magic = { "FFD8", "424D", "4749", "", "8950" };
             for (int i = 1; i <= 5; i++)
             {
-                string path = Path.Combine(dir, "img" + i);
+                string path = Path.Combine(dir, "img" + i + new[] { ".jpg", ".bmp", ".gif", ".tif", ".png" }[i - 1]);
                 WhenFileDialog(path, i);
                 Call("iSaveImage_ItemClick", null, null);
                 byte[] head = File.ReadAllBytes(path).Take(2).ToArray();

@@ -33,6 +33,9 @@ namespace HTMLWYSIWYG
             // Starts in pixel mode, index 1. The size handlers treat index 0 as percent and any
             // other index as pixels.
             this.radioGroupResizeMode.SelectedIndex = 1;
+            // Starts on the local file, index 0: with no location chosen, HtmlImageString never
+            // ran the browsed file through the resize, flip, rotate and shadow steps.
+            this.radioGroupImageLocation.SelectedIndex = 0;
             this.EmailTrackingWebServerAddress = emailTrackingWebServerAddress;
             this.txtImageUrl.Enabled = true;
             this.txtLinkTo.Enabled = true;
@@ -325,7 +328,7 @@ namespace HTMLWYSIWYG
                     gXT.FillRectangle(Brushes.White, 0, 0, width, height);
                     //apply shadow
 
-                    ShadowHelper shadowHelper = new ShadowHelper((Color)(this.colorEdit1.EditValue), (float)this.txtShadowDistance.EditValue, (int)this.txtShadowOpacity.EditValue, (int)this.txtShadowAngle.EditValue);
+                    ShadowHelper shadowHelper = new ShadowHelper((Color)(this.colorEdit1.EditValue), Convert.ToSingle(this.txtShadowDistance.EditValue), Convert.ToInt32(this.txtShadowOpacity.EditValue), Convert.ToInt32(this.txtShadowAngle.EditValue));
                     Rectangle imgRect = new Rectangle(blankBorderSize, blankBorderSize, imgWidth, imgHeight);
                     shadowHelper.DrawShadow(gXT, imgRect, 20);
                 }

@@ -866,7 +866,9 @@ namespace HTMLWYSIWYG
                                                 .Replace("mailto:", prefix)
                                                 .Replace("news:", prefix)
                                                 .Replace("https://", prefix)
-                                                .Replace("tel:", prefix);
+                                                .Replace("tel:", prefix)
+                                                .Replace("telnet:", prefix)
+                                                .Replace("wais:", prefix);
             
             if (string.IsNullOrEmpty(this.textEditURL.Text))
             {
@@ -1056,8 +1058,8 @@ namespace HTMLWYSIWYG
         }
 
         /// <summary>
-        /// Choosing a page selects radio index 0. That in turn sets cbType to index 0 and strips
-        /// listed scheme prefixes from the URL.
+        /// Choosing a page selects radio index 0. That in turn strips listed scheme prefixes from
+        /// the URL.
         /// </summary>
         private void searchLookUpEdit1_EditValueChanged(object sender, EventArgs e)
         {
@@ -1097,7 +1099,9 @@ namespace HTMLWYSIWYG
         {
             if (radioGroup1.SelectedIndex == 0)
             {
-                cbType.SelectedIndex = 0;
+                // Strips the scheme as cbType's blank entry does; choosing that entry here switched
+                // the radio back to the external option.
+                this.setURLPrefix("");
             }
           
             else if (radioGroup1.SelectedIndex == 2)

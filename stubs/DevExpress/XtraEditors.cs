@@ -376,6 +376,13 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; }
 
         public object EditValue { get => Checked; set => Checked = value is bool b ? b : Convert.ToBoolean(value); }
+
+        CheckState raisedState;
+
+        /// <summary>CheckStateChanged follows every change of Checked (Mono's CheckBox raises it only for CheckState), once.</summary>
+        protected override void OnCheckStateChanged(EventArgs e) { if (CheckState == raisedState) return; raisedState = CheckState; base.OnCheckStateChanged(e); }
+
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); OnCheckStateChanged(e); }
     }
 
     /// <summary>Combo box; Properties.Items is the control's own item list.</summary>
@@ -403,7 +410,7 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
-                int i = Items.IndexOf(value);
+                int i = value == null ? -1 : Items.IndexOf(value);
                 if (i >= 0) SelectedIndex = i; else Text = value?.ToString() ?? "";
                 SetEditValue(value);
             }
@@ -432,6 +439,8 @@ namespace DevExpress.XtraEditors
         {
             var p = Properties;
             DropDownStyle = p.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            // An EditValue given before the items (the designer's order) selects its item once they are there.
+            if (SelectedIndex < 0 && editValue != null && Items.IndexOf(editValue) >= 0) SelectedIndex = Items.IndexOf(editValue);
             p.Appearance.ApplyTo(this);
             (sideButtons ?? (sideButtons = new EditorButtonHost(this, SystemInformation.VerticalScrollBarWidth + 2))).Rebuild(p, EditorButtonHost.IsDropDown, PerformButtonClick);
         }
@@ -675,6 +684,13 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemTrackBar Properties { get; }
+
+        /// <summary>The designer sets Value while Properties (with Maximum) is still initialising.</summary>
+        public new int Value
+        {
+            get => base.Value;
+            set { if (value > Maximum) Maximum = Math.Max(value, Properties.Maximum); base.Value = value; }
+        }
 
         public object EditValue { get => Value; set { if (value != null) Value = Convert.ToInt32(value); } }
     }

@@ -122,7 +122,7 @@ namespace DevExpress.XtraTreeList
             }
             finally { building = false; EndUpdate(); }
             if (Nodes.Count > 0) SelectedNode = Nodes[0].View;
-            else RaiseFocusedNodeChanged(null);
+            RaiseFocusedNodeChanged(FocusedNode);
         }
 
         TreeNode CreateView(TreeListNode n)
@@ -139,7 +139,8 @@ namespace DevExpress.XtraTreeList
             return string.Join(" | ", shown.Select(c => Convert.ToString(n.GetValue(c))));
         }
 
-        void RaiseFocusedNodeChanged(TreeListNode node)
+        /// <summary>Raises FocusedNodeChanged when the focus moved (also while the view has no handle, which raises no AfterSelect).</summary>
+        internal void RaiseFocusedNodeChanged(TreeListNode node)
         {
             var old = focused;
             focused = node;
@@ -218,7 +219,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Selected
         {
             get => View != null && TreeList.SelectedNode == View;
-            set { if (value) TreeList.SelectedNode = View; else if (Selected) TreeList.SelectedNode = null; }
+            set { if (value) TreeList.SelectedNode = View; else if (Selected) TreeList.SelectedNode = null; TreeList.RaiseFocusedNodeChanged(TreeList.FocusedNode); }
         }
 
         /// <summary>Value of a column (a TreeListColumn, a field name or a column index).</summary>

@@ -97,6 +97,7 @@ namespace WebElement {
                 // The "//" paths below match the first element of that name anywhere in the
                 // document.
                 objXd.Load(objSt);
+                response.Close();
 
                 //Get the appliation version node
                 XmlNode xnlAppVersion = objXd.SelectSingleNode("//AvailableVersion");
@@ -222,6 +223,7 @@ namespace WebElement {
                 Stream objSt = null;
                 objSt = response.GetResponseStream();
                 objXd.Load(objSt);
+                response.Close();
 
                 //Get the store promotion on all products node
                 XmlNode xnlStoreDiscountOnAllProducts = objXd.SelectSingleNode("//StoreDiscountOnAllProducts");

@@ -11,7 +11,7 @@ namespace WebElement
     /// callers may remove items while they loop over them; use the Add/Remove/Clear methods.
     /// </summary>
     [XmlRoot("WebElementProject")]
-    public class ClassFile
+    public partial class ClassFile
     {
         private ArrayList projectFiles = new ArrayList();
         private ArrayList projectMenus = new ArrayList();

@@ -1447,7 +1447,7 @@ namespace WebElement
         private void htmlwysiwyg2_TextChanged(object sender, EventArgs e)
         {
 
-            htmlFooterContent = htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml;
+            htmlFooterContent = htmlwysiwyg2.HtmlEditControl.Body;
 
         }
         /// <summary>
@@ -1475,7 +1475,7 @@ namespace WebElement
 
                 if (htmlMain != null)
                 {
-                    bodyContents = htmlMain.HtmlEditControl.Document.Body.InnerHtml;
+                    bodyContents = htmlMain.HtmlEditControl.Body;
                     // Clearing Html and pumping messages lets the editor reload an empty document
                     // before the header is set and the saved body returned; without the pumps the
                     // body can be written to a document still loading.
@@ -1483,25 +1483,25 @@ namespace WebElement
                     Application.DoEvents();
                     htmlMain.SetCustomHeaderAndBeforeTag(MergeFieldsClass.BEGINCUSTOMHEADER, MergeFieldsClass.ENDCUSTOMHEADER, txtCustomHeader.Text);
                     Application.DoEvents();
-                    htmlMain.HtmlEditControl.Document.Body.InnerHtml = bodyContents;
+                    htmlMain.HtmlEditControl.Body = bodyContents;
                 }
                 if (htmlwysiwyg1 != null)
                 {
-                    bodyContents2 = htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml;
+                    bodyContents2 = htmlwysiwyg1.HtmlEditControl.Body;
                     htmlwysiwyg1.HtmlEditControl.Html = null;
                     Application.DoEvents();
                     htmlwysiwyg1.SetCustomHeaderAndBeforeTag(MergeFieldsClass.BEGINCUSTOMHEADER, MergeFieldsClass.ENDCUSTOMHEADER, txtCustomHeader.Text);
                     Application.DoEvents();
-                    htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml = bodyContents2;
+                    htmlwysiwyg1.HtmlEditControl.Body = bodyContents2;
                 }
                 if (htmlwysiwyg2 != null)
                 {
-                    bodyContents3 = htmlwysiwyg2.HtmlEditControl.Document.Body.InnerHtml;
+                    bodyContents3 = htmlwysiwyg2.HtmlEditControl.Body;
                     htmlwysiwyg2.HtmlEditControl.Html = null;
                     Application.DoEvents();
                     htmlwysiwyg2.SetCustomHeaderAndBeforeTag(MergeFieldsClass.BEGINCUSTOMHEADER, MergeFieldsClass.ENDCUSTOMHEADER, txtCustomHeader.Text);
                     Application.DoEvents();
-                    htmlwysiwyg2.HtmlEditControl.Document.Body.InnerHtml = bodyContents3;
+                    htmlwysiwyg2.HtmlEditControl.Body = bodyContents3;
                 }
                 Application.DoEvents();
             }
@@ -1526,7 +1526,7 @@ namespace WebElement
         private void htmlwysiwyg1_TextChanged(object sender, EventArgs e)
         {
 
-            htmlHeaderContent = htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml;
+            htmlHeaderContent = htmlwysiwyg1.HtmlEditControl.Body;
 
         }
         #endregion
@@ -1551,7 +1551,7 @@ namespace WebElement
         private void htmlMain_TextChanged(object sender, EventArgs e)
         {
 
-            htmlContent = htmlMain.HtmlEditControl.Document.Body.InnerHtml;
+            htmlContent = htmlMain.HtmlEditControl.Body;
 
         }
         #endregion
@@ -1858,9 +1858,17 @@ namespace WebElement
                     lblHeaderDescription.Text = Properties.Resources.HeaderContactDescription;
                     lblFooterHtml.Text = Properties.Resources.FooterAreaLocationTitle;
                     lblFooterDescription.Text = Properties.Resources.FooterDescriptionContactUs;
-                    // The contact form control receives the email-form fields by ref. AddNewFile
-                    // reads phoneLabel from this dialog's own field, but all other labels and
-                    // settings from the control.
+                    // The contact form control receives the email-form fields by ref; AddNewFile
+                    // reads every label and setting back from the control. The fields are still
+                    // empty here (LoadFileInfo runs later, in OnShown), so they start from the
+                    // ProjectFile defaults; a new page used to save them as null/0.
+                    ProjectFile contactDefaults = new ProjectFile();
+                    firstNameLabel = contactDefaults.FirstNameLabel; lastNameLabel = contactDefaults.LastNameLabel; companyLabel = contactDefaults.CompanyLabel;
+                    emailLabel = contactDefaults.EmailLabel; commentLabel = contactDefaults.CommentLabel; phoneLabel = contactDefaults.PhoneLabel;
+                    formTheme = contactDefaults.FormTheme; emailSubject = contactDefaults.EmailSubject; emailNotificationMessage = contactDefaults.EmailNotificationMessage;
+                    emailThankYou = contactDefaults.EmailThankYou; emailScriptFormat = contactDefaults.EmailScriptFormat; emailComponent = contactDefaults.EmailComponent;
+                    emailSMTPServerAddress = contactDefaults.EmailSMTPServerAddress; emailSMTPServerUserName = contactDefaults.EmailSMTPServerUserName; emailSMTPServerPass = contactDefaults.EmailSMTPServerPass;
+                    emailSMTPServerRequireAuth = contactDefaults.EmailSMTPServerRequireAuth; phpVersion = contactDefaults.EmailServerPHPVersion; emailThankYouTitle = contactDefaults.EmailThankYouTitle;
                     this.contactUsControl = new WebElement.userControlContactUs(ref firstNameLabel, ref lastNameLabel, ref companyLabel, ref emailLabel, ref commentLabel, ref phoneLabel,
                         ref formTheme, ref emailSubject, ref emailNotificationMessage, ref emailThankYou, ref emailScriptFormat, ref emailComponent,
                         ref emailSMTPServerAddress, ref emailSMTPServerUserName, ref emailSMTPServerPass, ref emailSMTPServerRequireAuth, ref phpVersion, ref emailThankYouTitle);
@@ -2051,9 +2059,9 @@ namespace WebElement
                 {
                     file.CommentLabel = contactUsControl.commentLabel;
                 }
-                if (!String.IsNullOrEmpty(phoneLabel))
+                if (!String.IsNullOrEmpty(contactUsControl.phoneLabel))
                 {
-                    file.PhoneLabel = phoneLabel;
+                    file.PhoneLabel = contactUsControl.phoneLabel;
                 }
                 file.FormTheme = contactUsControl.formTheme;
                 file.EmailSubject = contactUsControl.emailSubject;
@@ -2095,16 +2103,16 @@ namespace WebElement
             file.FileType = (int)PageType;
             if (htmlMain != null)
             {
-                file.HTMLArea = htmlMain.HtmlEditControl.Document.Body.InnerHtml;
+                file.HTMLArea = htmlMain.HtmlEditControl.Body;
 
             }
             if (htmlwysiwyg2 != null)
             {
-                file.HTMLFooter = htmlwysiwyg2.HtmlEditControl.Document.Body.InnerHtml;
+                file.HTMLFooter = htmlwysiwyg2.HtmlEditControl.Body;
             }
             if (htmlwysiwyg1 != null)
             {
-                file.HTMLHeader = htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml;
+                file.HTMLHeader = htmlwysiwyg1.HtmlEditControl.Body;
             }
             file.NavigationIcon = cbNavigationIcon.SelectedIndex;
             file.NavigationTitle = txtNavigationTitle.Text;
@@ -2146,9 +2154,9 @@ namespace WebElement
 
             file.ThisPageIsSubMenu = checkEditGetPArent.Checked;
             file.HidePageTitle = checkEditHidePageTitle.Checked;
-            // FocusedNode is null when nothing in the tree is focused; reading Id would then
-            // throw, so a parent node must be focused whenever checkEditGetPArent is checked.
-            if (checkEditGetPArent.Checked)
+            // FocusedNode is null when the tree is empty (no menus yet); the parent is then left
+            // at -1, as SaveExistingFile does (reading Id used to throw).
+            if (checkEditGetPArent.Checked && treeListWebSiteMenu.FocusedNode != null)
             {
                 file.ParentMenu = treeListWebSiteMenu.FocusedNode.Id;
             }
@@ -2157,7 +2165,7 @@ namespace WebElement
             // present the new file is the 5th and its menu gets Id 5.
             ClassMyProjectGlobal.myProject.AddFile(file);
             int idNumber = ClassMyProjectGlobal.myProject.ProjectFiles.Length;
-            if (checkEditGetPArent.Checked)
+            if (checkEditGetPArent.Checked && treeListWebSiteMenu.FocusedNode != null)
             {
                 // The focused node's Id is the row index from loadMenu, which is also the Id
                 // loadMenu renumbered the menus to, so node Id and ProjectMenu.Id match.
@@ -2195,6 +2203,10 @@ namespace WebElement
             menu.ShowCustomImageOnMenu = checkEditUSeCustomImage.Checked;
             menu.MenuCustomImage = txtCustomImage.Text;
             menu.Icon = cbNavigationIcon.SelectedIndex;
+            // "In menu" and the transition, as SaveExistingFile copies them; the new entry used to
+            // keep the defaults until the page was saved again.
+            menu.FileIsInMenu = checkEditIsInMenu.Checked;
+            menu.PageTransition = cbAnimationType.SelectedIndex;
             ClassMyProjectGlobal.myProject.AddMenu(menu);
 
         }
@@ -2274,8 +2286,6 @@ namespace WebElement
             }
             if (htmlMain != null)
             {
-                // Existing files save HtmlEditControl.Body while new files save
-                // Document.Body.InnerHtml.
                 ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLArea = htmlMain.HtmlEditControl.Body;
 
             }
@@ -2330,8 +2340,8 @@ namespace WebElement
             }
 
             // With a parent box checked but no focused node, the stored ParentMenu stays as it
-            // was. Unchecking the box also leaves ParentMenu unchanged, so only ThisPageIsSubMenu
-            // records the change.
+            // was. Unchecking the box makes the page top-level again (it used to keep its old
+            // parent, so the menu still showed it under that parent).
             if (checkEditGetPArent.Checked)
             {
                 TreeListNode sn = treeListWebSiteMenu.FocusedNode;
@@ -2340,6 +2350,10 @@ namespace WebElement
                     idNumber = sn.Id;
                     ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].ParentMenu = idNumber;
                 }
+            }
+            else
+            {
+                ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].ParentMenu = -1;
             }
 
             // Only the first menu with this file's MenuId is updated; the loop stops there.
@@ -2474,7 +2488,7 @@ namespace WebElement
             {
                 if (htmlMain != null)
                 {
-                    htmlMain.HtmlEditControl.Document.Body.InnerHtml = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLArea;
+                    htmlMain.HtmlEditControl.Body = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLArea;
                     htmlContent = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLArea;
 
                     Application.DoEvents();
@@ -2488,7 +2502,7 @@ namespace WebElement
             {
                 if (htmlwysiwyg2 != null)
                 {
-                    htmlwysiwyg2.HtmlEditControl.Document.Body.InnerHtml = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLFooter;
+                    htmlwysiwyg2.HtmlEditControl.Body = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLFooter;
                     htmlFooterContent = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLFooter;
                 }
             }
@@ -2499,7 +2513,7 @@ namespace WebElement
             {
                 if (htmlwysiwyg1 != null)
                 {
-                    htmlwysiwyg1.HtmlEditControl.Document.Body.InnerHtml = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLHeader;
+                    htmlwysiwyg1.HtmlEditControl.Body = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLHeader;
                     htmlHeaderContent = ClassMyProjectGlobal.myProject.ProjectFiles[FileIndex].HTMLHeader;
                 }
             }
@@ -2550,8 +2564,9 @@ namespace WebElement
             if (checkEditGetPArent.Checked)
             {
                 int whichId = 0;
-                // Searches only root nodes and their direct children for the stored parent id;
-                // deeper parents are not selected.
+                // Searches the root nodes and, through GetNodeTOFocus, all their descendants for
+                // the stored parent id (it used to stop at the children, so a deeper parent was
+                // not selected and saving took the first node as the parent).
                 foreach (TreeListNode n in treeListWebSiteMenu.Nodes)
                 {
 
@@ -2659,8 +2674,7 @@ namespace WebElement
         #region GetNodeTOFocus
 
         /// <summary>
-        /// Selects the first direct child of n whose Id equals parentId; grandchildren are not
-        /// searched.
+        /// Selects the first descendant of n whose Id equals parentId, depth first.
         /// </summary>
         private void GetNodeTOFocus(TreeListNode n, int parentId)
         {
@@ -2673,6 +2687,7 @@ namespace WebElement
                     cn.Selected = true;
                     break;
                 }
+                GetNodeTOFocus(cn, parentId);
             }
 
         }
@@ -2781,16 +2796,16 @@ namespace WebElement
         #region   btnCancel_Click
 
         /// <summary>
-        /// A gallery or FAQ page may have stored photos or FAQ entries under tempsId while the
+        /// A new gallery or FAQ page may have stored photos or FAQ entries under tempsId while the
         /// dialog was open; cancel removes them. For an existing page tempsId is its stored MenuId,
-        /// so all its stored entries are removed too.
+        /// so this used to remove all its stored entries too: an existing page keeps them.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
             switch (PageType)
             {
                 case ENUMPageType.GalleryPage:
-                    if (ClassMyProjectGlobal.myProject != null)
+                    if (IsNewFile && ClassMyProjectGlobal.myProject != null)
                     {
                         // RemovePhoto is called while the foreach runs over ProjectPhotoGalleries.
                         foreach (ProjectPhotoGallery p in ClassMyProjectGlobal.myProject.ProjectPhotoGalleries)
@@ -2803,7 +2818,7 @@ namespace WebElement
                     }
                     break;
                 case ENUMPageType.CollapsibleContent:
-                    if (ClassMyProjectGlobal.myProject != null)
+                    if (IsNewFile && ClassMyProjectGlobal.myProject != null)
                     {
                         foreach (ProjectFAQ f in ClassMyProjectGlobal.myProject.ProjectFAQs)
                         {

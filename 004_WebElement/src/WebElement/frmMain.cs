@@ -34,6 +34,14 @@ namespace WebElement
             AddItem(menuFile, "Save &as...", delegate { SaveProject(null); });
             menuFile.DropDownItems.Add(new ToolStripSeparator());
             AddItem(menuFile, "E&xit", delegate { Close(); });
+            ToolStripMenuItem menuPages = AddMenu("&Pages");
+            foreach (ENUMPageType pageType in Enum.GetValues(typeof(ENUMPageType)))
+            {
+                ENUMPageType type = pageType;
+                AddItem(menuPages, "Add " + UtilitiesClass.getPageTypeDescriptionText(type) + "...", delegate { AddPage(type); });
+            }
+            menuPages.DropDownItems.Add(new ToolStripSeparator());
+            AddItem(menuPages, "&Edit...", delegate { EditPage(SelectedPageIndex); });
             ToolStripMenuItem menuHelp = AddMenu("&Help");
             AddItem(menuHelp, "&Register...", delegate { ShowRegistration(); });
             AddItem(menuHelp, "&Buy...", delegate { ShowUpgradeOffer(); });
@@ -69,6 +77,38 @@ namespace WebElement
         public int SelectedPageIndex
         {
             get { return listBoxPages.SelectedIndex; }
+        }
+
+        /// <summary>
+        /// Pages > Add: a new page of this type (the index only has to name a page when there is one).
+        /// </summary>
+        public void AddPage(ENUMPageType type)
+        {
+            using (dlgContentPage dlg = new dlgContentPage(type, true, 0))
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    RefreshPages();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Pages > Edit: the page at this index in ProjectFiles, in the dialog of its type.
+        /// </summary>
+        public void EditPage(int index)
+        {
+            if (index < 0)
+            {
+                return;
+            }
+            using (dlgContentPage dlg = new dlgContentPage((ENUMPageType)ClassMyProjectGlobal.myProject.ProjectFiles[index].FileType, false, index))
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    RefreshPages();
+                }
+            }
         }
 
         public void NewProject()
