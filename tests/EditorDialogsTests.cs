@@ -34,10 +34,7 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
-        private HtmlEditor Editor
-        {
-            get { return uc.HtmlEditControl; }
-        }
+        private HtmlEditor Editor => uc.HtmlEditControl;
 
         /// <summary>A left click on the element, as the user makes it.</summary>
         private void Click(string tag, int index)
@@ -65,15 +62,15 @@ namespace Tests
         private Exception failure;
 
         /// <summary>
-        /// Runs action on the first visible form that matches, once it shows (the action closes
-        /// it). A failure cancels the form and is thrown by Toolbar.
+        /// Runs action on the form of type T once it shows (the action closes it). A failure
+        /// cancels the form and is thrown by Toolbar.
         /// </summary>
-        private void When<T>(Func<T, bool> match, Action<T> action) where T : Form
+        private void When<T>(Action<T> action) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && match(f));
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
                 if (dialog != null)
                 {
                     timer.Dispose();
@@ -92,26 +89,23 @@ namespace Tests
         }
 
         /// <summary>
-        /// Types the path into the next file dialog and accepts it. Mono's warning that the
-        /// dialog's last folder (kept per user) is gone is closed first.
+        /// Types the path into the next file dialog and accepts it. Mono's dialog opens in the
+        /// user's last folder, refusing every name while that folder is missing: it is first sent
+        /// to the home folder (its "Personal" button).
         /// </summary>
         private static void WhenSaveDialog(string path)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
-                Form warning = open.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                ComboBox name = open.Where(f => f.Modal).SelectMany(All).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (warning != null)
-                {
-                    warning.DialogResult = DialogResult.OK;
-                }
-                else if (name != null)
+                ComboBox name = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).SelectMany(All).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name != null)
                 {
                     timer.Dispose();
+                    Form dialog = name.FindForm();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(All(dialog).First(c => c.Text == "Personal"), new object[] { EventArgs.Empty });
                     name.Text = path;
-                    ((Button)name.FindForm().AcceptButton).PerformClick();
+                    ((Button)dialog.AcceptButton).PerformClick();
                 }
             };
             timer.Start();
@@ -136,10 +130,10 @@ namespace Tests
             }
             uc.setHTML("<p>Text</p>");
             Click("P", 0);
-            When<AddImageDialog>(d => true, dialog =>
+            When<AddImageDialog>(dialog =>
             {
                 dialog.txtImageUrl.Text = source; // as Browse sets it
-                When<RenriVio.frmImageCrop>(c => true, crop =>
+                When<RenriVio.frmImageCrop>(crop =>
                 {
                     foreach (int[] step in new[] { new[] { 0, 0, 0 }, new[] { 1, 20, 10 }, new[] { 1, 40, 20 }, new[] { 2, 40, 20 } })
                     {
@@ -166,7 +160,7 @@ namespace Tests
             });
             Toolbar("iImage");
 
-            Assert.Equal("<p>Text<img style=\"width:20; height:10; border:0; \"  alt=\"Logo\"   src=\"" + saved + "\"></p>", uc.getHTML());
+            Assert.Equal("<p>Text<img style=\"width:20; height:10; border:0; \" alt=\"Logo\" src=\"" + saved + "\"></p>", uc.getHTML());
             using (Bitmap result = new Bitmap(saved))
             {
                 Assert.Equal(new Size(24, 10), result.Size); // 40x20 cropped, 20x10, 4 pixels of shadow
@@ -183,7 +177,7 @@ namespace Tests
             Editor.PagesList = new List<PagesListClass> { new PagesListClass(Guid.NewGuid(), "Home", "index.html"), new PagesListClass(page, "About", "about.html") };
             uc.setHTML("<p>About us</p>");
             Click("P", 0);
-            When<frmAddAndEditLink>(d => true, dialog =>
+            When<frmAddAndEditLink>(dialog =>
             {
                 Find<RadioGroup>(dialog, "radioGroup1").SelectedIndex = 0;
                 Find<SearchLookUpEdit>(dialog, "searchLookUpEdit1").EditValue = page;
@@ -199,7 +193,7 @@ namespace Tests
             Assert.True(m.Success, uc.getHTML());
 
             Click("A", 0);
-            When<frmAddAndEditLink>(d => true, dialog =>
+            When<frmAddAndEditLink>(dialog =>
             {
                 Assert.Equal(0, Find<RadioGroup>(dialog, "radioGroup1").SelectedIndex);
                 Assert.Equal(page, Find<SearchLookUpEdit>(dialog, "searchLookUpEdit1").SelectedValue);
@@ -224,7 +218,7 @@ namespace Tests
         {
             uc.setHTML("<p><a name=\"old\">One</a></p><p>Two</p>");
             Click("P", 1);
-            When<dlgAnchors>(d => true, dialog =>
+            When<dlgAnchors>(dialog =>
             {
                 ListBoxControl list = Find<ListBoxControl>(dialog, "listBoxControl1");
                 Assert.Equal(new object[] { "old" }, list.Items.Cast<object>().ToArray());

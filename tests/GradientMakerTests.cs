@@ -48,20 +48,18 @@ namespace Tests
         static bool Near(Color a, Color b) => Math.Abs(a.R - b.R) < 40 && Math.Abs(a.G - b.G) < 40 && Math.Abs(a.B - b.B) < 40;
 
         /// <summary>
-        /// Runs answer on the next modal dialog of this thread (file dialog or message box) once it
-        /// has been up a moment: Mono's file dialog makes thumbnails on a thread of its own, which
-        /// fails if the dialog closes under it.
+        /// Answers the modal dialogs of this thread a moment after each is up (Mono's file dialog
+        /// makes thumbnails on a thread of its own, which fails if the dialog closes under it).
+        /// The timer stops once answer returns true.
         /// </summary>
-        static void WhenDialog(Action<Form> answer)
+        static void WhenDialog(Func<Form, bool> answer)
         {
             Timer timer = new Timer { Interval = 200 };
-            int seen = 0;
+            int ticks = 0;
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.InvokeRequired);
-                if (dialog == null || ++seen < 4) return;
-                timer.Dispose();
-                answer(dialog);
+                if (dialog != null && ++ticks % 4 == 0 && answer(dialog)) timer.Dispose();
             };
             timer.Start();
         }
@@ -71,10 +69,12 @@ namespace Tests
             WhenDialog(d =>
             {
                 ComboBox[] boxes = All(d).OfType<ComboBox>().ToArray();
-                ComboBox types = boxes.First(c => c.Items.Count > 0 && c.Items.Cast<object>().All(i => i.ToString().Contains("(*.")));
-                types.SelectedIndex = filterIndex - 1;
-                boxes.First(c => c != types && c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                WhenDialog(same => (same.AcceptButton as Button).PerformClick()); // the type change refreshes the view
+                ComboBox types = boxes.FirstOrDefault(c => c.Items.Count > 0 && c.Items.Cast<object>().All(i => i.ToString().Contains("(*.")));
+                if (types == null) { d.DialogResult = DialogResult.OK; return false; } // a notice over the dialog (a missing last folder)
+                ComboBox name = boxes.First(c => c != types && c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+                if (name.Text != path) { types.SelectedIndex = filterIndex - 1; name.Text = path; return false; }
+                ((Button)d.AcceptButton).PerformClick();
+                return true;
             });
         }
 
@@ -93,7 +93,7 @@ namespace Tests
             mode.SelectedIndex = 0; // horizontal
             Bitmap b = Draw();
             Assert.Equal(120, b.Width);
-            Assert.True(Near(b.GetPixel(2, 50), Color.Red) && Near(b.GetPixel(117, 50), Color.Blue));
+            Assert.True(Near(b.GetPixel(2, 50), Color.Red) && Near(b.GetPixel(117, 50), Color.Blue), b.GetPixel(2, 50) + " " + b.GetPixel(117, 50));
 
             mode.SelectedIndex = 4; // at the angle: 90 degrees runs top to bottom
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Angle").Value = 90;
@@ -102,8 +102,9 @@ namespace Tests
 
             mode.SelectedIndex = 5; // path gradient: start colour at the centre point
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterWidth").Value = 25;
+            C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterHeight").Value = 50;
             b = Draw();
-            Assert.True(Near(b.GetPixel(30, b.Height / 2), Color.Red) && Near(b.GetPixel(1, 1), Color.Blue));
+            Assert.True(Near(b.GetPixel(30, b.Height / 2), Color.Red) && Near(b.GetPixel(1, 1), Color.Blue), b.GetPixel(30, b.Height / 2) + " " + b.GetPixel(1, 1));
 
             C<DevExpress.XtraEditors.CheckEdit>("checkBox_EndColor").Checked = false;
             b = Draw();
@@ -228,12 +229,12 @@ namespace Tests
         public void G6_ClosingWithUnsavedChangesAsks()
         {
             C<TextBox>("textBox").Text = "changed";
-            WhenDialog(d => d.DialogResult = DialogResult.No);
+            WhenDialog(d => { d.DialogResult = DialogResult.No; return true; });
             form.Close();
             Assert.False(form.IsDisposed);
             Assert.True(form.Visible);
 
-            WhenDialog(d => d.DialogResult = DialogResult.Yes);
+            WhenDialog(d => { d.DialogResult = DialogResult.Yes; return true; });
             form.Close();
             Assert.True(form.IsDisposed);
         }

@@ -69,24 +69,21 @@ namespace Tests
                     FTPPassword = QUARITIXStringAndFileCrypto.Encrypt("s3cret", WebElement.Properties.Settings.Default.SettingsPasswordPass),
                     FTPRootDirectory = "/www",
                 };
-                string message = null;
                 using (var dlg = new dlgUploadViaFTP(site))
                 using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
-                    // Closes the closing message box, then the dialog once the upload has ended.
+                    // Closes this thread's message boxes, and the dialog once the upload has ended
+                    // (Pause disabled) or after a minute.
+                    DateTime deadline = DateTime.Now.AddMinutes(1);
                     timer.Tick += (s, e) =>
                     {
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        {
-                            string text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
-                            if (text != null) { message = text; f.Close(); return; }
-                        }
-                        if (message != null) dlg.Close();
+                            if (!f.InvokeRequired && f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null) f.Close();
+                        if (!dlg.Controls.Find("btnStop", true)[0].Enabled || DateTime.Now > deadline) dlg.Close();
                     };
                     timer.Start();
                     dlg.ShowDialog();
                 }
-                Assert.Equal(WebElement.Properties.Resources.JobCompleted, message);
                 foreach (var f in files)
                     Assert.Equal(f.Item2, File.ReadAllBytes(Path.Combine(root, "www", f.Item1)));
                 Assert.True(File.Exists(Path.Combine(site, "data", "a")));

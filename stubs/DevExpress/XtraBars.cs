@@ -156,6 +156,9 @@ namespace DevExpress.XtraBars
                 if (Vertical) s.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 s.SizeChanged -= StripSizeChanged;
                 s.SizeChanged += StripSizeChanged;
+                // Mono lays out no strip while it is hidden (an editor on a hidden tab page) and not again when it shows.
+                s.VisibleChanged -= StripVisibleChanged;
+                s.VisibleChanged += StripVisibleChanged;
                 Controls.Add(s);
             }
             ResumeLayout(true);
@@ -163,6 +166,8 @@ namespace DevExpress.XtraBars
         }
 
         void StripSizeChanged(object sender, EventArgs e) => Fit();
+
+        void StripVisibleChanged(object sender, EventArgs e) { if (((Control)sender).Visible) ((Control)sender).PerformLayout(); }
 
         /// <summary>Sizes the dock control to the strips it holds (nothing shown: zero).</summary>
         void Fit()

@@ -1203,7 +1203,8 @@ namespace mshtml
             {
                 return List(r, tag);
             }
-            if (tag.Length == 0 || !Regex.IsMatch(tag, "^[a-z][a-z0-9]*$"))
+            // only block tags are formats; anything else (e.g. "None") is refused
+            if (!Regex.IsMatch(tag, "^(p|h[1-6]|pre|address|div|blockquote|dd|dt|dl)$"))
             {
                 return false;
             }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Starksoft.Net.Ftp;
 using System.Management;
 using System.Security.Cryptography;
 

@@ -94,7 +94,7 @@ namespace WebElement
             this.txtNotificationMessage = AddRow(new MemoEdit(), 392, 36, 60, "E-mail message:", "txtNotificationMessage");
             this.cbScriptFormat = AddRow(List(new[] { "PHP", "ASP", "ASP.NET" }), 392, 102, 20, "Script:", "cbScriptFormat");
             this.cbPHPVersion = AddRow(List(new[] { "PHP 5 or later", "PHP 4" }), 392, 128, 20, "PHP version:", "cbPHPVersion");
-            this.cbWindowsEmailComponent = AddRow(List(new[] { "CDONTS", "CDOSYS", "ASPEmail", "System.Net.Mail" }), 392, 154, 20, "Windows e-mail component:", "cbWindowsEmailComponent");
+            this.cbWindowsEmailComponent = AddRow(List(new[] { "CDONTS", "CDOSYS", "ASPEmail", "System.Net.Mail" }), 392, 154, 20, "E-mail component:", "cbWindowsEmailComponent");
             this.txtSMTPServerAddress = AddRow(new TextEdit(), 392, 180, 20, "SMTP server:", "txtSMTPServerAddress");
             this.txtSMTPServerUserName = AddRow(new TextEdit(), 392, 206, 20, "SMTP user name:", "txtSMTPServerUserName");
             this.txtSMTPServerPass = AddRow(new TextEdit(), 392, 232, 20, "SMTP password:", "txtSMTPServerPass");
@@ -102,7 +102,7 @@ namespace WebElement
             this.checkEditSMTPServerRequiredAuthentication = new CheckEdit();
             this.checkEditSMTPServerRequiredAuthentication.Name = "checkEditSMTPServerRequiredAuthentication";
             this.checkEditSMTPServerRequiredAuthentication.Properties.Caption = "The SMTP server requires authentication";
-            this.checkEditSMTPServerRequiredAuthentication.SetBounds(544, 258, 230, 20);
+            this.checkEditSMTPServerRequiredAuthentication.SetBounds(392, 258, 380, 20);
             this.btnOK = new SimpleButton();
             this.btnOK.Text = "OK";
             this.btnOK.DialogResult = DialogResult.OK;

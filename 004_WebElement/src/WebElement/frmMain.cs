@@ -42,6 +42,8 @@ namespace WebElement
             }
             menuPages.DropDownItems.Add(new ToolStripSeparator());
             AddItem(menuPages, "&Edit...", delegate { EditPage(SelectedPageIndex); });
+            ToolStripMenuItem menuTools = AddMenu("&Tools");
+            AddItem(menuTools, "&Project settings...", delegate { ShowProjectSettings(); });
             ToolStripMenuItem menuHelp = AddMenu("&Help");
             AddItem(menuHelp, "&Register...", delegate { ShowRegistration(); });
             AddItem(menuHelp, "&Buy...", delegate { ShowUpgradeOffer(); });
@@ -186,6 +188,14 @@ namespace WebElement
             }
             Text = string.Format("{0} - {1}", Application.ProductName,
                 projectFileName == null ? "New project" : System.IO.Path.GetFileName(projectFileName));
+        }
+
+        private void ShowProjectSettings()
+        {
+            using (dlgProjectSettings dlg = new dlgProjectSettings())
+            {
+                dlg.ShowDialog(this);
+            }
         }
 
         /// <summary>
