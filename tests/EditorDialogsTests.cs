@@ -62,15 +62,15 @@ namespace Tests
         private Exception failure;
 
         /// <summary>
-        /// Runs action on the form of type T once it shows (the action closes it). A failure
-        /// cancels the form and is thrown by Toolbar.
+        /// Runs action on the form of type T once it shows on this thread (test classes run in
+        /// parallel) and closes it. A failure cancels the form and is thrown by Toolbar.
         /// </summary>
         private void When<T>(Action<T> action) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
                 if (dialog != null)
                 {
                     timer.Dispose();
@@ -98,7 +98,7 @@ namespace Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                ComboBox name = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).SelectMany(All).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                ComboBox name = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !f.InvokeRequired).SelectMany(All).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                 if (name != null)
                 {
                     timer.Dispose();
