@@ -45,6 +45,7 @@ namespace WebElement
             ToolStripMenuItem menuTools = AddMenu("&Tools");
             AddItem(menuTools, "&Project settings...", delegate { ShowProjectSettings(); });
             ToolStripMenuItem menuHelp = AddMenu("&Help");
+            AddItem(menuHelp, "Check for &updates...", delegate { CheckForUpdates(); });
             AddItem(menuHelp, "&Register...", delegate { ShowRegistration(); });
             AddItem(menuHelp, "&Buy...", delegate { ShowUpgradeOffer(); });
 
@@ -199,9 +200,27 @@ namespace WebElement
         }
 
         /// <summary>
-        /// The promotion read by the update check (AutoUpdateConfig.LoadPromotion returned true), or null.
+        /// The running promotion read by the update check, or null.
         /// </summary>
         private AutoUpdateConfig promotion;
+
+        /// <summary>
+        /// Help > Check for updates: tells whether a newer version is available, then shows the upgrade
+        /// offer when the promotion's discount runs (Help > Buy shows it too from then on).
+        /// </summary>
+        public void CheckForUpdates()
+        {
+            AutoUpdateConfig config = new AutoUpdateConfig();
+            Cursor.Current = Cursors.WaitCursor;
+            string message = UpdateCheck.UpdateMessage(config, UpdateCheck.VersionFile, Properties.Settings.Default.UpdateURL);
+            promotion = UpdateCheck.PromotionRuns(config, Properties.Settings.Default.PromotionURL) ? config : null;
+            Cursor.Current = Cursors.Default;
+            MessageBox.Show(this, message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (promotion != null)
+            {
+                ShowUpgradeOffer();
+            }
+        }
 
         /// <summary>
         /// Help > Register: activation with this machine's id; the licence files go under the application
