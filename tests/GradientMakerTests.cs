@@ -93,18 +93,18 @@ namespace Tests
             mode.SelectedIndex = 0; // horizontal
             Bitmap b = Draw();
             Assert.Equal(120, b.Width);
-            Assert.True(Near(b.GetPixel(2, 50), Color.Red) && Near(b.GetPixel(117, 50), Color.Blue), b.GetPixel(2, 50) + " " + b.GetPixel(117, 50));
+            Assert.True(Near(b.GetPixel(2, 50), Color.Red) && Near(b.GetPixel(117, 50), Color.Blue));
 
             mode.SelectedIndex = 4; // at the angle: 90 degrees runs top to bottom
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Angle").Value = 90;
             b = Draw();
-            Assert.True(Near(b.GetPixel(60, 2), Color.Red) && Near(b.GetPixel(60, b.Height - 3), Color.Blue), b.GetPixel(60, 2) + " " + b.GetPixel(60, b.Height - 3));
+            Assert.True(Near(b.GetPixel(60, 2), Color.Red) && Near(b.GetPixel(60, b.Height - 3), Color.Blue));
 
             mode.SelectedIndex = 5; // path gradient: start colour at the centre point
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterWidth").Value = 25;
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterHeight").Value = 50;
             b = Draw();
-            Assert.True(Near(b.GetPixel(30, b.Height / 2), Color.Red) && Near(b.GetPixel(1, 1), Color.Blue), b.GetPixel(30, b.Height / 2) + " " + b.GetPixel(1, 1));
+            Assert.True(Near(b.GetPixel(30, b.Height / 2), Color.Red) && Near(b.GetPixel(1, 1), Color.Blue));
 
             C<DevExpress.XtraEditors.CheckEdit>("checkBox_EndColor").Checked = false;
             b = Draw();
@@ -164,15 +164,13 @@ namespace Tests
         [Fact]
         public void G4_SaveImage_FiveFormatsThenSaveAndClose()
         {
-            string[] magic = { "FFD8", "424D", "4749", "", "8950" };
+            string[] magic = { "FF-D8", "42-4D", "47-49", "49-49", "89-50" }; // JPEG, BMP, GIF, TIFF, PNG in the filter's order
             for (int i = 1; i <= 5; i++)
             {
                 string path = Path.Combine(dir, "img" + i + new[] { ".jpg", ".bmp", ".gif", ".tif", ".png" }[i - 1]);
                 WhenFileDialog(path, i);
                 Call("iSaveImage_ItemClick", null, null);
-                byte[] head = File.ReadAllBytes(path).Take(2).ToArray();
-                string hex = BitConverter.ToString(head).Replace("-", "");
-                Assert.True(i == 4 ? hex == "4949" || hex == "4D4D" : hex == magic[i - 1], "format " + i + ": " + hex);
+                Assert.Equal(magic[i - 1], BitConverter.ToString(File.ReadAllBytes(path), 0, 2));
             }
 
             string png = Path.Combine(dir, "insert.png");

@@ -350,7 +350,7 @@ namespace DevExpress.XtraEditors
             set { var d = Parse(value); if (d.HasValue) SetRaw(d.Value); base.Text = value; }
         }
 
-        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); Notify(base.Value); }
+        protected override void OnValueChanged(EventArgs e) { Notify(base.Value); base.OnValueChanged(e); }
 
         protected override void OnTextChanged(EventArgs e)
         {
@@ -674,6 +674,7 @@ namespace DevExpress.XtraEditors
     {
         public TrackBarControl()
         {
+            AutoSize = false; // the designer sets the size before Properties.AutoSize arrives
             Properties = new RepositoryItemTrackBar();
             Properties.Changed += (s, e) =>
             {

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DrasaFen;
@@ -44,6 +47,9 @@ namespace WebElement
             AddItem(menuPages, "&Edit...", delegate { EditPage(SelectedPageIndex); });
             ToolStripMenuItem menuTools = AddMenu("&Tools");
             AddItem(menuTools, "&Project settings...", delegate { ShowProjectSettings(); });
+            AddItem(menuTools, "P&ublish over FTP...", delegate { PublishOverFTP(); });
+            AddItem(menuTools, "&Mobile redirect scripts...", delegate { ShowMobileRedirectScripts(); });
+            AddItem(menuTools, "&Search and replace...", delegate { SearchAndReplace(); });
             ToolStripMenuItem menuHelp = AddMenu("&Help");
             AddItem(menuHelp, "Check for &updates...", delegate { CheckForUpdates(); });
             AddItem(menuHelp, "&Register...", delegate { ShowRegistration(); });
@@ -198,6 +204,109 @@ namespace WebElement
                 dlg.ShowDialog(this);
             }
         }
+
+        /// <summary>
+        /// Tools > Publish over FTP: asks for the folder of site files and uploads it with the
+        /// project's FTP settings.
+        /// </summary>
+        public void PublishOverFTP()
+        {
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+            {
+                dlg.Description = "Folder of the site files to publish";
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                using (WebElement.FTP.dlgUploadViaFTP upload = new WebElement.FTP.dlgUploadViaFTP(dlg.SelectedPath))
+                {
+                    upload.ShowDialog(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Tools > Mobile redirect scripts.
+        /// </summary>
+        public void ShowMobileRedirectScripts()
+        {
+            using (dlgMobileRedirectScripts dlg = new dlgMobileRedirectScripts())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Tools > Search and replace: asks for the texts, replaces them in every page and tells
+        /// how many pages changed.
+        /// </summary>
+        public void SearchAndReplace()
+        {
+            using (dlgSearchReplaceString dlg = new dlgSearchReplaceString())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                int changed = ReplaceInPages(dlg.txtSearch.Text, dlg.txtreplaceBy.Text,
+                    dlg.checkEditTitle.Checked, dlg.checkEditSmall.Checked, dlg.checkEditBig.Checked);
+                MessageBox.Show(this, string.Format("{0} page(s) changed.", changed), Application.ProductName,
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// Replaces search by replaceBy in every page's content, header and footer; titleCase,
+        /// lowerCase and upperCase also replace that form of search by the same form of replaceBy.
+        /// All forms are replaced in one pass, so replaced text is not replaced again. Returns the
+        /// number of pages that changed.
+        /// </summary>
+        public int ReplaceInPages(string search, string replaceBy, bool titleCase, bool lowerCase, bool upperCase)
+        {
+            if (string.IsNullOrEmpty(search))
+            {
+                return 0;
+            }
+            TextInfo textInfo = CultureInfo.CurrentCulture.TextInfo;
+            Dictionary<string, string> forms = new Dictionary<string, string>();
+            forms[search] = replaceBy;
+            if (titleCase && !forms.ContainsKey(textInfo.ToTitleCase(search.ToLower())))
+            {
+                forms[textInfo.ToTitleCase(search.ToLower())] = textInfo.ToTitleCase(replaceBy.ToLower());
+            }
+            if (lowerCase && !forms.ContainsKey(search.ToLower()))
+            {
+                forms[search.ToLower()] = replaceBy.ToLower();
+            }
+            if (upperCase && !forms.ContainsKey(search.ToUpper()))
+            {
+                forms[search.ToUpper()] = replaceBy.ToUpper();
+            }
+            List<string> patterns = new List<string>();
+            foreach (string form in forms.Keys)
+            {
+                patterns.Add(Regex.Escape(form));
+            }
+            Regex regex = new Regex(string.Join("|", patterns.ToArray()));
+            MatchEvaluator evaluator = delegate(Match m) { return forms[m.Value]; };
+
+            int changed = 0;
+            foreach (ProjectFile file in ClassMyProjectGlobal.myProject.ProjectFiles)
+            {
+                string area = regex.Replace(file.HTMLArea ?? "", evaluator);
+                string header = regex.Replace(file.HTMLHeader ?? "", evaluator);
+                string footer = regex.Replace(file.HTMLFooter ?? "", evaluator);
+                if (area != (file.HTMLArea ?? "") || header != (file.HTMLHeader ?? "") || footer != (file.HTMLFooter ?? ""))
+                {
+                    file.HTMLArea = area;
+                    file.HTMLHeader = header;
+                    file.HTMLFooter = footer;
+                    changed++;
+                }
+            }
+            return changed;
+        }
+
 
         /// <summary>
         /// The running promotion read by the update check, or null.
