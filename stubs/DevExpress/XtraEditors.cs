@@ -388,7 +388,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Combo box; Properties.Items is the control's own item list.</summary>
     public class ComboBoxEdit : ComboBox
     {
-        object editValue;
+        object editValue, pendingValue;
         EditorButtonHost sideButtons;
 
         public ComboBoxEdit()
@@ -412,6 +412,7 @@ namespace DevExpress.XtraEditors
             {
                 int i = value == null ? -1 : Items.IndexOf(value);
                 if (i >= 0) SelectedIndex = i; else Text = value?.ToString() ?? "";
+                pendingValue = i < 0 ? value : null;
                 SetEditValue(value);
             }
         }
@@ -439,8 +440,8 @@ namespace DevExpress.XtraEditors
         {
             var p = Properties;
             DropDownStyle = p.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            // An EditValue given before the items (the designer's order) selects its item once they are there.
-            if (SelectedIndex < 0 && editValue != null && Items.IndexOf(editValue) >= 0) SelectedIndex = Items.IndexOf(editValue);
+            // An EditValue given before its item was in the list (the designer's order) selects it once it is there.
+            if (pendingValue != null && Items.IndexOf(pendingValue) >= 0) { SelectedIndex = Items.IndexOf(pendingValue); pendingValue = null; }
             p.Appearance.ApplyTo(this);
             (sideButtons ?? (sideButtons = new EditorButtonHost(this, SystemInformation.VerticalScrollBarWidth + 2))).Rebuild(p, EditorButtonHost.IsDropDown, PerformButtonClick);
         }
