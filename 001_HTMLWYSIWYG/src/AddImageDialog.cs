@@ -328,7 +328,7 @@ namespace HTMLWYSIWYG
                     gXT.FillRectangle(Brushes.White, 0, 0, width, height);
                     //apply shadow
 
-                    ShadowHelper shadowHelper = new ShadowHelper((Color)(this.colorEdit1.EditValue), Convert.ToSingle(this.txtShadowDistance.EditValue), Convert.ToInt32(this.txtShadowOpacity.EditValue), Convert.ToInt32(this.txtShadowAngle.EditValue));
+                    ShadowHelper shadowHelper = new ShadowHelper((Color)(this.colorEdit1.EditValue), (float)this.txtShadowDistance.EditValue, (int)this.txtShadowOpacity.EditValue, (int)this.txtShadowAngle.EditValue);
                     Rectangle imgRect = new Rectangle(blankBorderSize, blankBorderSize, imgWidth, imgHeight);
                     shadowHelper.DrawShadow(gXT, imgRect, 20);
                 }

@@ -161,8 +161,7 @@ namespace WebElement
 					emailThankYouTitle=frm.txtMessageSentPageTitle.Text;
 
 					// This runs after every dialog value is stored, so an empty or null message
-					// becomes the project default (it used to take the notification address
-					// field). A message of only spaces is kept as entered.
+					// becomes the project default. A message of only spaces is kept as entered.
 					if (string.IsNullOrEmpty(emailNotificationMessage))
 					{
 						ProjectFile pf=new ProjectFile();
