@@ -228,7 +228,15 @@ namespace Tests
                 main.Show();
                 foreach (KeyValuePair<ENUMPageType, Value[]> page in pages)
                 {
-                    OnPage(d => { foreach (Value v in page.Value) { v.Write(d, v.First); } Save(d); });
+                    OnPage(d =>
+                    {
+                        foreach (Control editor in new[] { "htmlMain", "htmlwysiwyg1" }.Select(n => Get<Control>(d, n)).Where(c => c != null))
+                        {
+                            Assert.True(editor.Parent.ClientRectangle.Contains(editor.Bounds), editor.Name + " " + editor.Bounds + " lies outside its panel");
+                        }
+                        foreach (Value v in page.Value) { v.Write(d, v.First); }
+                        Save(d);
+                    });
                     main.AddPage(page.Key);
                     Rethrow();
                 }

@@ -224,6 +224,8 @@ namespace DevExpress.XtraBars
             strip = StripType == typeof(MenuStrip) ? new MenuStrip()
                 : StripType == typeof(StatusStrip) ? new StatusStrip { SizingGrip = false } : new ToolStrip();
             strip.GripStyle = ToolStripGripStyle.Hidden;
+            // A row too narrow for its items wraps: Mono's overflow drop-down loses items.
+            strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             strip.Text = text ?? BarName;
             Fill();
             return strip;
