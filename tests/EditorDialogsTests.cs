@@ -36,13 +36,13 @@ namespace Tests
 
         private HtmlEditor Editor => uc.HtmlEditControl;
 
-        /// <summary>A left click on the element, as the user makes it.</summary>
-        private void Click(string tag, int index)
+        /// <summary>A left click (or double-click) on the element, as the user makes it.</summary>
+        private void Click(string tag, int index, int clicks = 1)
         {
             IHTMLElement element = ((IHTMLElementCollection)Editor.domDocument.all).Cast<IHTMLElement>().Where(e => e.tagName == tag).ElementAt(index);
             Editor.Refresh();
             Rectangle r = ((HTMLDocumentClass)Editor.domDocument).GetElementBounds(element);
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Editor, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 4, r.Y + r.Height / 2, 0) });
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Editor, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, r.X + 4, r.Y + r.Height / 2, 0) });
         }
 
         private void Toolbar(string item)
@@ -176,7 +176,7 @@ namespace Tests
             Guid page = Guid.NewGuid();
             Editor.PagesList = new List<PagesListClass> { new PagesListClass(Guid.NewGuid(), "Home", "index.html"), new PagesListClass(page, "About", "about.html") };
             uc.setHTML("<p>About us</p>");
-            Click("P", 0);
+            Click("P", 0, 2);
             When<frmAddAndEditLink>(dialog =>
             {
                 Find<RadioGroup>(dialog, "radioGroup1").SelectedIndex = 0;
@@ -217,7 +217,7 @@ namespace Tests
         public void AnchorIsAddedAtTheSelectionAndADeletedOneRemoved()
         {
             uc.setHTML("<p><a name=\"old\">One</a></p><p>Two</p>");
-            Click("P", 1);
+            Click("P", 1, 2);
             When<dlgAnchors>(dialog =>
             {
                 ListBoxControl list = Find<ListBoxControl>(dialog, "listBoxControl1");

@@ -37,12 +37,12 @@ namespace Tests
             return uc;
         }
 
-        /// <summary>A left click at the start of the element's first line, as the user makes it.</summary>
-        private static void Click(HtmlEditor editor, IHTMLElement element)
+        /// <summary>A left click (or double-click) at the start of the element's first line, as the user makes it.</summary>
+        private static void Click(HtmlEditor editor, IHTMLElement element, int clicks = 1)
         {
             editor.Refresh();
             Rectangle r = ((HTMLDocumentClass)editor.domDocument).GetElementBounds(element);
-            typeof(Control).GetMethod("OnMouseDown", Any).Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 4, r.Y + r.Height / 2, 0) });
+            typeof(Control).GetMethod("OnMouseDown", Any).Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, r.X + 4, r.Y + r.Height / 2, 0) });
         }
 
         private static IHTMLElement Element(HtmlEditor editor, string tag, int index)
@@ -73,13 +73,13 @@ namespace Tests
         }
 
         [Fact]
-        public void ClickedParagraphIsFormattedFromTheToolbarAndUndone()
+        public void DoubleClickedParagraphIsFormattedFromTheToolbarAndUndone()
         {
             using (Form form = new Form())
             {
                 HtmlEditUserControl uc = NewEditor(form, "<p>One</p><div><p>Two</p></div>");
                 HtmlEditor editor = uc.HtmlEditControl;
-                Click(editor, Element(editor, "P", 1));
+                Click(editor, Element(editor, "P", 1), 2);
                 Assert.Equal("P", editor.currentSelectedElement.tagName);
                 Assert.Equal(new[] { "<body>", "<div>", "<p>" }, Field<Bar>(uc, "bar3").LinksPersistInfo.Select(l => l.Item.Caption).ToArray());
 
@@ -94,6 +94,28 @@ namespace Tests
                 Assert.Equal("<p>One</p><div><p style=\"text-align: center\"><span style=\"color: red\"><span style=\"font-size: 18pt\"><strong>Two</strong></span></span></p></div>", uc.getHTML());
                 Field<BarItem>(uc, "iUndo").PerformClick();
                 Assert.Equal(sized, uc.getHTML());
+            }
+        }
+
+        [Fact]
+        public void FormatBoxTurnsTheClickedBlockIntoTheChosenOneAndIsUndone()
+        {
+            using (Form form = new Form())
+            {
+                HtmlEditUserControl uc = NewEditor(form, "<h2>Heading</h2><p>Text</p>");
+                HtmlEditor editor = uc.HtmlEditControl;
+                Click(editor, Element(editor, "P", 0));
+                Field<BarEditItem>(uc, "iFormat").EditValue = "<h2>";
+                Handler(uc, "iFormat_HiddenEditor");
+                Assert.Equal("<h2>Heading</h2><h2>Text</h2>", uc.getHTML());
+
+                Click(editor, Element(editor, "H2", 0));
+                Field<BarEditItem>(uc, "iFormat").EditValue = "<h3>";
+                Handler(uc, "iFormat_HiddenEditor");
+                Assert.Equal("<h3>Heading</h3><h2>Text</h2>", uc.getHTML());
+                Field<BarItem>(uc, "iUndo").PerformClick();
+                Field<BarItem>(uc, "iUndo").PerformClick();
+                Assert.Equal("<h2>Heading</h2><p>Text</p>", uc.getHTML());
             }
         }
 
@@ -127,7 +149,7 @@ namespace Tests
             {
                 HtmlEditUserControl uc = NewEditor(form, "<p>Cell</p><img src=\"a.png\" width=\"20\" height=\"20\">");
                 HtmlEditor editor = uc.HtmlEditControl;
-                Click(editor, Element(editor, "P", 0));
+                Click(editor, Element(editor, "P", 0), 2);
                 OnDialog<HtmlTableForm>(dialog => { dialog.SelectedColumnCount = 2; dialog.SelectedRowCount = 2; });
                 Assert.True(editor.Commands.InsertTable.Execute(true, null));
                 IHTMLTable table = (IHTMLTable)Element(editor, "TABLE", 0);

@@ -1,13 +1,18 @@
 // Stands in for mshtml's HTMLDocumentClass (Internet Explorer's HTML document in design mode): a
-// headless document held in HtmlAgilityPack, with a selection (a text range over an element's
-// contents, or a control range of elements), execCommand/queryCommand* for the editing commands
-// the editor issues, undo units (a stack of body HTML), and a plain view (View.cs).
+// headless document held in HtmlAgilityPack, with a selection (a text range over child nodes of
+// an element, collapsed for a caret, or a control range of elements), execCommand/queryCommand*
+// for the editing commands the editor issues, undo units (a stack of body HTML), and a plain
+// view (View.cs).
 //
 // Helpers for the editor control (not part of IE's interfaces):
 //   LoadHtml(string html)             replaces the whole document (a full page or a body fragment);
 //                                     clears the selection and the undo stack.
 //   SelectText(IHTMLElement el)       the selection becomes a text range over el's contents
 //                                     (selection.type "Text"; createRange() gives an IHTMLTxtRange).
+//   SelectText(IHTMLElement from, IHTMLElement to)
+//                                     the selection becomes a text range from the one element to
+//                                     the other, in their nearest common element (its whole
+//                                     contents when one holds the other).
 //   SelectControl(IHTMLElement el)    the selection becomes a control range of el ("Control").
 //   selection.empty()                 no selection ("None").
 //   Size Layout(int width)            lays the body out in a view of that width; returns its size.
@@ -451,6 +456,26 @@ namespace mshtml
         public void SelectText(IHTMLElement element)
         {
             selRange = new TextRange(this, NodeOf(element), 0, 0, true);
+            selControls = null;
+            view.Invalidate();
+        }
+
+        /// <summary>
+        /// Makes the selection a text range from one element to the other: the children of their
+        /// nearest common element that hold them and all between, or its whole contents when one
+        /// element holds the other.
+        /// </summary>
+        public void SelectText(IHTMLElement from, IHTMLElement to)
+        {
+            HtmlNode a = NodeOf(from), b = NodeOf(to), common = a;
+            while (!b.AncestorsAndSelf().Contains(common))
+            {
+                common = common.ParentNode;
+            }
+            Func<HtmlNode, int> index = n => common.ChildNodes.IndexOf(n.AncestorsAndSelf().First(x => x.ParentNode == common));
+            bool whole = common == a || common == b;
+            int i = whole ? 0 : index(a), j = whole ? 0 : index(b);
+            selRange = new TextRange(this, common, Math.Min(i, j), Math.Max(i, j) + 1, whole);
             selControls = null;
             view.Invalidate();
         }
@@ -1739,9 +1764,10 @@ namespace mshtml
             return container.ChildNodes.Skip(Start).Take(End - Start).ToList();
         }
 
+        /// <summary>The text shown; null for a collapsed range (a caret), as IE's gives.</summary>
         public string text
         {
-            get { return HTMLDocumentClass.TextOf(Nodes()); }
+            get { return Collapsed ? null : HTMLDocumentClass.TextOf(Nodes()); }
         }
 
         public string htmlText
