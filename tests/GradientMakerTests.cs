@@ -99,6 +99,8 @@ namespace Tests
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Angle").Value = 90;
             b = Draw();
             Assert.True(Near(b.GetPixel(60, 2), Color.Red) && Near(b.GetPixel(60, b.Height - 3), Color.Blue));
+            C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Angle").Value = 400; // wraps to 0, shown as the box's least, 1: left to right
+            Assert.True(Near(Draw().GetPixel(117, 2), Color.Blue));
 
             mode.SelectedIndex = 5; // path gradient: start colour at the centre point
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterWidth").Value = 25;
@@ -146,6 +148,12 @@ namespace Tests
             Assert.True(Yellow(b, 0, 0, w / 2, h / 2) > 50);
             Assert.Equal(0, Yellow(b, 0, 0, 5, h));
             Assert.Equal(0, Yellow(b, w / 2, h / 2, w / 2, h / 2));
+            C<TextBox>("textBox").Text = "W\r\nWWWWWW"; // the short first line shows how the lines are aligned
+            Call("button_TextCenter_Click", null, null); // top middle, centred: the W over the middle
+            Assert.True(Yellow(Draw(), w / 2 - 15, 0, 30, 25) > 50);
+            Call("button_TextRight_Click", null, null); // top right, right-aligned: the W at the right border
+            Assert.True(Yellow(Draw(), w - 30, 0, 25, 25) > 50);
+            C<TextBox>("textBox").Text = "WWW";
 
             C<RadioButton>("radioButton_BottomRight").Checked = true;
             b = Draw();

@@ -325,8 +325,10 @@ namespace DevExpress.XtraEditors
         {
             int scale = (decimal.GetBits(v)[3] >> 16) & 0xFF;
             if (scale > DecimalPlaces) DecimalPlaces = Math.Min(scale, 10);
-            base.Value = Math.Max(-Huge, Math.Min(Huge, v));
-            Notify(v);
+            decimal shown = Math.Max(-Huge, Math.Min(Huge, v));
+            base.Value = shown;
+            // A value that a ValueChanged or EditValueChanged handler set meanwhile stays the value.
+            if (base.Value == shown) Notify(v);
         }
 
         void Notify(decimal v)

@@ -33,7 +33,7 @@ namespace QUARITIX.GradientMaker
         private void DrawText(Graphics graphics)
         {
             Font font = label_FontExample.Font;
-            StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
+            StringFormat format = new StringFormat();
             if (button_TextCenter.FlatStyle == FlatStyle.Popup)
             {
                 format.Alignment = StringAlignment.Center;
@@ -174,14 +174,14 @@ namespace QUARITIX.GradientMaker
 
         /// <summary>
         /// Takes an HTML colour code (#RRGGBB, #RGB or a colour name). A code that is still being
-        /// typed does not parse and changes nothing.
+        /// typed gives no opaque colour and changes nothing.
         /// </summary>
         private void txtHTMColorCodeStart_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
                 Color newColor = ColorTranslator.FromHtml(txtHTMColorCodeStart.Text.Trim());
-                if (!newColor.IsEmpty)
+                if (newColor.A == 255)
                 {
                     SetStartColor(newColor);
                 }
@@ -196,7 +196,7 @@ namespace QUARITIX.GradientMaker
             try
             {
                 Color newColor = ColorTranslator.FromHtml(txtHTMColorCodeEnd.Text.Trim());
-                if (!newColor.IsEmpty)
+                if (newColor.A == 255)
                 {
                     SetEndColor(newColor);
                 }
