@@ -29,22 +29,23 @@ namespace Tests
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        // Mono shows a message box as a form of its own; its text is in a private field.
-        static string MessageBoxText(Form f) => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
-
-        /// <summary>Runs act, then pumps messages until done, while a timer hands every open form to answer.</summary>
+        /// <summary>
+        /// Runs act, then pumps messages until done, while a timer hands every open form to answer;
+        /// a failure in answer closes that form and fails the test.
+        /// </summary>
         static void Drive(Action act, Action<Form> answer, Func<bool> done)
         {
             SynchronizationContext previous = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) answer(f); };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) Dialogs.Answer(f, () => answer(f)); };
             timer.Start();
             try
             {
                 act();
                 DateTime until = DateTime.Now.AddSeconds(10);
                 while (!done() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(10); }
+                Dialogs.Rethrow();
             }
             finally
             {
@@ -55,7 +56,7 @@ namespace Tests
 
         void RecordMessageBox(Form f)
         {
-            string text = MessageBoxText(f);
+            string text = Dialogs.MessageBoxText(f);
             if (text == null) return;
             messages.Add(text);
             f.Close();

@@ -48,44 +48,12 @@ namespace Tests
         private void Toolbar(string item)
         {
             ((BarItem)typeof(HtmlEditUserControl).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc)).PerformClick();
-            if (failure != null)
-            {
-                throw new Exception("In a dialog: " + failure.Message, failure);
-            }
+            Dialogs.Rethrow();
         }
 
         private static T Find<T>(Form dialog, string name) where T : Control
         {
             return (T)dialog.Controls.Find(name, true)[0];
-        }
-
-        private Exception failure;
-
-        /// <summary>
-        /// Runs action on the form of type T once it shows on this thread (test classes run in
-        /// parallel) and closes it. A failure cancels the form and is thrown by Toolbar.
-        /// </summary>
-        private void When<T>(Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    try
-                    {
-                        action(dialog);
-                    }
-                    catch (Exception e)
-                    {
-                        failure = failure ?? e;
-                        dialog.DialogResult = DialogResult.Cancel;
-                    }
-                }
-            };
-            timer.Start();
         }
 
         /// <summary>
@@ -130,12 +98,13 @@ namespace Tests
             }
             uc.setHTML("<p>Text</p>");
             Click("P", 0);
-            When<AddImageDialog>(dialog =>
+            Dialogs.When<AddImageDialog>(dialog =>
             {
                 dialog.txtImageUrl.Text = source; // as Browse sets it
-                When<RenriVio.frmImageCrop>(crop =>
+                Dialogs.When<RenriVio.frmImageCrop>(crop =>
                 {
-                    foreach (int[] step in new[] { new[] { 0, 0, 0 }, new[] { 1, 20, 10 }, new[] { 1, 40, 20 }, new[] { 2, 40, 20 } })
+                    // A rectangle dragged from its bottom right corner to its top left.
+                    foreach (int[] step in new[] { new[] { 0, 40, 20 }, new[] { 1, 20, 10 }, new[] { 1, 0, 0 }, new[] { 2, 0, 0 } })
                     {
                         typeof(Control).GetMethod("OnMouse" + new[] { "Down", "Move", "Up" }[step[0]], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(crop.pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step[1], step[2], 0) });
                     }
@@ -177,7 +146,7 @@ namespace Tests
             Editor.PagesList = new List<PagesListClass> { new PagesListClass(Guid.NewGuid(), "Home", "index.html"), new PagesListClass(page, "About", "about.html") };
             uc.setHTML("<p>About us</p>");
             Click("P", 0, 2);
-            When<frmAddAndEditLink>(dialog =>
+            Dialogs.When<frmAddAndEditLink>(dialog =>
             {
                 Find<RadioGroup>(dialog, "radioGroup1").SelectedIndex = 0;
                 Find<SearchLookUpEdit>(dialog, "searchLookUpEdit1").EditValue = page;
@@ -193,7 +162,7 @@ namespace Tests
             Assert.True(m.Success, uc.getHTML());
 
             Click("A", 0);
-            When<frmAddAndEditLink>(dialog =>
+            Dialogs.When<frmAddAndEditLink>(dialog =>
             {
                 Assert.Equal(0, Find<RadioGroup>(dialog, "radioGroup1").SelectedIndex);
                 Assert.Equal(page, Find<SearchLookUpEdit>(dialog, "searchLookUpEdit1").SelectedValue);
@@ -218,7 +187,7 @@ namespace Tests
         {
             uc.setHTML("<p><a name=\"old\">One</a></p><p>Two</p>");
             Click("P", 1, 2);
-            When<dlgAnchors>(dialog =>
+            Dialogs.When<dlgAnchors>(dialog =>
             {
                 ListBoxControl list = Find<ListBoxControl>(dialog, "listBoxControl1");
                 Assert.Equal(new object[] { "old" }, list.Items.Cast<object>().ToArray());

@@ -53,18 +53,7 @@ namespace Tests
         /// <summary>Runs action on the first dialog of type T (with that caption) that opens, then closes it with OK.</summary>
         private static void OnDialog<T>(Action<T> action, string caption = null) where T : Form
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(d => caption == null || d.Text == caption);
-                if (dialog != null && dialog.Visible)
-                {
-                    timer.Dispose();
-                    action(dialog);
-                    dialog.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
+            Dialogs.When<T>(dialog => { action(dialog); dialog.DialogResult = DialogResult.OK; }, d => caption == null || d.Text == caption);
         }
 
         private static TextBox Box(Form dialog, string name)
@@ -132,7 +121,9 @@ namespace Tests
                     Box(dialog, "txtHeader").Text = "<meta name=\"a\" content=\"b\">";
                 }, "HTML source");
                 string header, before;
-                Assert.True(uc.HtmlEditControl.ExecuteShowSource("", "<!-- x -->", out header, out before));
+                bool shown = uc.HtmlEditControl.ExecuteShowSource("", "<!-- x -->", out header, out before);
+                Dialogs.Rethrow();
+                Assert.True(shown);
                 Assert.Equal("<!-- x -->", before);
                 Assert.Equal("<p>Edited</p>", uc.getHTML());
 

@@ -30,50 +30,10 @@ namespace Tests
             return (T)o.GetType().GetField(name, Any).GetValue(o);
         }
 
-        /// <summary>
-        /// Runs action on the first form of type T that is shown and ready; an assertion that
-        /// fails inside closes the form and is thrown again by Rethrow.
-        /// </summary>
-        private static void OnForm<T>(Func<T, bool> ready, Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && ready(f));
-                if (form == null)
-                {
-                    return;
-                }
-                timer.Dispose();
-                try
-                {
-                    action(form);
-                }
-                catch (Exception ex)
-                {
-                    failure = failure ?? ex;
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
-
-        private static Exception failure;
-
-        private static void Rethrow()
-        {
-            Exception ex = failure;
-            failure = null;
-            if (ex != null)
-            {
-                throw new Exception("In a dialog: " + ex.Message, ex);
-            }
-        }
-
         /// <summary>The page dialog, once OnShown has loaded it (it hands out the page list last).</summary>
         private static void OnPage(Action<dlgContentPage> action)
         {
-            OnForm<dlgContentPage>(d => Get<object>(d, "pagesList") != null, action);
+            Dialogs.When(action, d => Get<object>(d, "pagesList") != null);
         }
 
         private static void Save(dlgContentPage d)
@@ -174,7 +134,7 @@ namespace Tests
                         Write = (d, v) =>
                         {
                             userControlContactUs uc = Get<userControlContactUs>(d, "contactUsControl");
-                            OnForm<dlgEmailFieldLabel>(f => true, f => { f.txtPhone.Text = (string)v; f.DialogResult = DialogResult.OK; });
+                            Dialogs.When<dlgEmailFieldLabel>(f => { f.txtPhone.Text = (string)v; f.DialogResult = DialogResult.OK; });
                             uc.GetType().GetMethod("linkLabelEdit_LinkClicked", Any).Invoke(uc, new object[] { null, null });
                         },
                         Stored = f => f.PhoneLabel, First = "Mobile:", Second = "Phone:"
@@ -238,7 +198,7 @@ namespace Tests
                         Save(d);
                     });
                     main.AddPage(page.Key);
-                    Rethrow();
+                    Dialogs.Rethrow();
                 }
                 ProjectFile contact = Project.ProjectFiles[1];
                 Assert.Equal(new object[] { 2, 3, "localhost", "Message sent from your mobile website", 1, "html" },
@@ -264,7 +224,7 @@ namespace Tests
                         Save(d);
                     });
                     main.EditPage(index);
-                    Rethrow();
+                    Dialogs.Rethrow();
                     AssertStored(Project.ProjectFiles[index], page.Value, true);
                     index++;
                 }
@@ -273,7 +233,7 @@ namespace Tests
                 int gallery = Array.FindIndex(Project.ProjectFiles, f => f.FileType == (int)ENUMPageType.GalleryPage);
                 OnPage(d => Get<SimpleButton>(d, "btnCancel").PerformClick());
                 main.EditPage(gallery);
-                Rethrow();
+                Dialogs.Rethrow();
                 Assert.Equal(2, Project.ProjectPhotoGalleries.Count(p => p.MenuId == Project.ProjectFiles[gallery].MenuId));
             }
             File.Delete(path);
@@ -310,7 +270,7 @@ namespace Tests
                 Save(d);
             });
             main.AddPage(ENUMPageType.ContentPage);
-            Rethrow();
+            Dialogs.Rethrow();
         }
 
         private static int ParentOf(string title)
@@ -347,13 +307,13 @@ namespace Tests
                     Save(d);
                 });
                 main.EditPage(3);
-                Rethrow();
+                Dialogs.Rethrow();
                 Assert.Equal(IdOf("C"), ParentOf("D"));
                 Assert.True(Project.ProjectFiles[3].ThisPageIsSubMenu);
 
                 OnPage(d => { Get<CheckEdit>(d, "checkEditGetPArent").Checked = false; Save(d); });
                 main.EditPage(3);
-                Rethrow();
+                Dialogs.Rethrow();
                 Assert.Equal(-1, ParentOf("D"));
                 Assert.False(Project.ProjectFiles[3].ThisPageIsSubMenu);
             }
@@ -373,18 +333,18 @@ namespace Tests
                     foreach (string box in new[] { "checkEditHideLogo", "checkEditAddMenuOnThePage" })
                     {
                         // The demo message asks Yes (buy) or No; the test answers No.
-                        OnForm<Form>(f => f.Text == WebElement.Properties.Resources.DemoLimitationTitle, f =>
+                        Dialogs.When<Form>(f =>
                         {
                             messages.Add(string.Join("|", f.Controls.OfType<Button>().Select(b => b.Text.Replace("&", "")).OrderBy(t => t)));
                             f.DialogResult = DialogResult.No;
-                        });
+                        }, f => f.Text == WebElement.Properties.Resources.DemoLimitationTitle);
                         Get<CheckEdit>(d, box).Checked = true;
                         Assert.False(Get<CheckEdit>(d, box).Checked);
                     }
                     Save(d);
                 });
                 main.AddPage(ENUMPageType.ContentPage);
-                Rethrow();
+                Dialogs.Rethrow();
             }
             Assert.Equal(new[] { "No|Yes", "No|Yes" }, messages);
             ProjectFile file = Project.ProjectFiles.Single();

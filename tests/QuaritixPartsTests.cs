@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QUARITIX.Crypto;
@@ -12,7 +11,7 @@ namespace Tests
 {
     /// <summary>
     /// The string encryption (L5) and the crop dialog frmImageCrop with its rectangle tracker, used
-    /// as AddImageDialog uses it: the picture is set, a rectangle drawn with the mouse, Crop, OK.
+    /// as AddImageDialog uses it (the whole crop is in EditorDialogsTests).
     /// </summary>
     public class QuaritixPartsTests : IDisposable
     {
@@ -51,24 +50,6 @@ namespace Tests
         void Click(string button) =>
             ((Button)typeof(frmImageCrop).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
-        /// <summary>Types path into the save dialog that the next step opens, then presses Save.</summary>
-        static void WhenSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                timer.Dispose();
-                All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
-                (dialog.AcceptButton as Button).PerformClick();
-            };
-            timer.Start();
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         [Fact]
         public void L5_EncryptDecrypt_RoundTrip()
         {
@@ -76,25 +57,6 @@ namespace Tests
             Assert.NotEqual("ftp pass wörd", cipher);
             Assert.Equal("ftp pass wörd", QUARITIXStringAndFileCrypto.Decrypt(cipher, "phrase"));
             Assert.Equal("", QUARITIXStringAndFileCrypto.Decrypt("", "phrase"));
-        }
-
-        [Fact]
-        public void Crop_RectangleDraggedUpLeft_SavesThatPartAndReturnsIt()
-        {
-            Drag(250, 200, 100, 50); // bottom right to top left: the red square
-            string saved = Path.Combine(dir, "out.jpg");
-            WhenSaveDialog(saved);
-            Click("cmdGetSelection");
-
-            using (Bitmap result = new Bitmap(saved))
-            {
-                Assert.Equal(new Size(150, 150), result.Size);
-                Color c = result.GetPixel(75, 75);
-                Assert.True(c.R > 200 && c.B < 60);
-            }
-            Click("btnSaveAndinsert");
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            Assert.Equal(saved, form.SavedImageFile);
         }
 
         [Fact]

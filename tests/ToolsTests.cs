@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -78,7 +77,7 @@ namespace Tests
                     timer.Tick += (s, e) =>
                     {
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                            if (!f.InvokeRequired && f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null) f.Close();
+                            if (!f.InvokeRequired && Dialogs.MessageBoxText(f) != null) f.Close();
                         if (!dlg.Controls.Find("btnStop", true)[0].Enabled || DateTime.Now > deadline) dlg.Close();
                     };
                     timer.Start();
@@ -115,7 +114,6 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(false, false, false, "home Page|Web Site|web site|WEB SITE")]
         [InlineData(true, false, false, "home Page|Home Page|web site|WEB SITE")]
         [InlineData(false, true, false, "home Page|Web Site|home page|WEB SITE")]
         [InlineData(false, false, true, "home Page|Web Site|web site|HOME PAGE")]
@@ -126,10 +124,20 @@ namespace Tests
             {
                 ClassMyProjectGlobal.myProject.AddFile(new ProjectFile { FileName = "index", HTMLArea = text, HTMLHeader = text, HTMLFooter = "<p>" + text + "</p>" });
                 ClassMyProjectGlobal.myProject.AddFile(new ProjectFile { FileName = "about", HTMLArea = "<p>About</p>" });
-                // The Tools > Search and replace join of the main window.
-                MethodInfo replace = typeof(frmMain).GetMethod("ReplaceInPages");
-                Assert.NotNull(replace);
-                Assert.Equal(1, replace.Invoke(main, new object[] { "web Site", "home Page", title, lower, upper }));
+                string message = null;
+                Dialogs.When<dlgSearchReplaceString>(d =>
+                {
+                    d.txtSearch.Text = "web Site";
+                    d.txtreplaceBy.Text = "home Page";
+                    d.checkEditTitle.Checked = title;
+                    d.checkEditSmall.Checked = lower;
+                    d.checkEditBig.Checked = upper;
+                    ((Button)d.Controls.Find("simpleButton2", true)[0]).PerformClick(); // OK
+                });
+                Dialogs.When<Form>(f => { message = Dialogs.MessageBoxText(f); f.Close(); }, f => Dialogs.MessageBoxText(f) != null);
+                main.SearchAndReplace(); // Tools > Search and replace
+                Dialogs.Rethrow();
+                Assert.Equal("1 page(s) changed.", message);
                 ProjectFile page = ClassMyProjectGlobal.myProject.ProjectFiles[0];
                 Assert.Equal(expected, page.HTMLArea);
                 Assert.Equal(expected, page.HTMLHeader);

@@ -21,17 +21,19 @@ namespace Tests
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, string> pages = new Dictionary<string, string>();
         readonly string url;
-        string lastBody, lastReferer;
+        readonly int port;
+        string lastBody, lastReferer, lastUrl;
         byte[] png;
 
         public UpdateTests()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(url);
+            // Any host name: the listener is also the proxy for a name that only it can answer.
+            listener.Prefixes.Add("http://*:" + port + "/");
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }
@@ -41,7 +43,8 @@ namespace Tests
             listener.Close();
         }
 
-        // Answers /name with pages[name] as text/xml, /image.png with png; records each request.
+        // Answers /name with pages[name] as text/xml, /image.png with png; records each request
+        // and the address it asked for (absolute when it came through a proxy).
         void Serve()
         {
             try
@@ -51,6 +54,7 @@ namespace Tests
                     HttpListenerContext c = listener.GetContext();
                     lastBody = new StreamReader(c.Request.InputStream).ReadToEnd();
                     lastReferer = c.Request.Headers["Referer"];
+                    lastUrl = c.Request.RawUrl;
                     string name = c.Request.Url.AbsolutePath.TrimStart('/');
                     byte[] body = name == "image.png" ? png : pages.ContainsKey(name) ? Encoding.UTF8.GetBytes(pages[name]) : null;
                     c.Response.StatusCode = body == null ? 404 : 200;
@@ -62,6 +66,10 @@ namespace Tests
             }
             catch (Exception) { }
         }
+
+        // The listener as a proxy, and an address that only it can answer.
+        Proxy Proxy => new Proxy { IpOrServerName = "127.0.0.1", Port = port };
+        const string Remote = "http://update.invalid/";
 
         // The version file the build ships beside the program (and beside this test assembly).
         static string VersionFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.xml");
@@ -116,7 +124,8 @@ namespace Tests
         public void GetReturnsTheBodyDecoded()
         {
             pages["page.xml"] = "<p>café</p>";
-            Assert.Equal("<p>café</p>", HttpClient.Get(url + "page.xml", new Proxy { IpOrServerName = "127.0.0.1", Port = 3128 }, null, null, "WebElement", 5000));
+            Assert.Equal("<p>café</p>", HttpClient.Get(Remote + "page.xml", Proxy, null, null, "WebElement", 5000));
+            Assert.Equal(Remote + "page.xml", lastUrl);
             Assert.Null(HttpClient.Get(url + "missing.xml", null, null, null, null, 5000));
         }
 
@@ -134,7 +143,8 @@ namespace Tests
         public void PostSendsTheFormAndReturnsTheAnswer()
         {
             pages["form"] = "<ok/>";
-            Assert.Equal("<ok/>", HttpClient.Post(url + "form", new Proxy { IpOrServerName = "127.0.0.1", Port = 3128 }, new CookieContainer(), "name=a%26b", "http://127.0.0.1/", null, 5000));
+            Assert.Equal("<ok/>", HttpClient.Post(Remote + "form", Proxy, new CookieContainer(), "name=a%26b", "http://127.0.0.1/", null, 5000));
+            Assert.Equal(Remote + "form", lastUrl);
             Assert.Equal("name=a%26b", lastBody);
             Assert.Equal("http://127.0.0.1/", lastReferer);
         }
@@ -149,16 +159,18 @@ namespace Tests
                 bitmap.Save(saved, ImageFormat.Png);
                 png = saved.ToArray();
             }
-            Proxy proxy = new Proxy { IpOrServerName = "127.0.0.1", Port = 3128 };
-            using (Image image = HttpClient.GetPicture(url + "image.png", proxy, null, null, null, 5000))
+            using (Image image = HttpClient.GetPicture(Remote + "image.png", Proxy, null, null, null, 5000))
             {
                 Assert.Equal(new Size(3, 2), image.Size);
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)image).GetPixel(2, 1).ToArgb());
             }
-            using (Stream file = HttpClient.GetFile(url + "image.png", proxy, null, null, null, 5000))
+            Assert.Equal(Remote + "image.png", lastUrl);
+            lastUrl = null;
+            using (Stream file = HttpClient.GetFile(Remote + "image.png", Proxy, null, null, null, 5000))
             {
                 Assert.Equal(png, ((MemoryStream)file).ToArray());
             }
+            Assert.Equal(Remote + "image.png", lastUrl);
         }
     }
 }
