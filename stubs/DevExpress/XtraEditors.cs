@@ -263,7 +263,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Text editor whose drop-down button shows Properties.PopupControl under it.</summary>
+    /// <summary>
+    /// Text editor whose drop-down button shows Properties.PopupControl under it. The control
+    /// moves into the editor's drop-down, which is disposed with the editor and disposes it.
+    /// </summary>
     public class PopupContainerEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
@@ -292,6 +295,12 @@ namespace DevExpress.XtraEditors
         }
 
         public void ClosePopup() => dropDown?.Close();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dropDown?.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>
