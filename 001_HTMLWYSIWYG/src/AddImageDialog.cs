@@ -50,7 +50,8 @@ namespace HTMLWYSIWYG
             {
                 // Decoding and stripping the file scheme writes back to Text, which raises this
                 // handler again. The second pass sees the already-normalised path.
-                this.txtImageUrl.Text = System.Web.HttpUtility.UrlDecode(this.txtImageUrl.Text).Replace("file:///", "");
+                if (this.txtImageUrl.Text.Contains("://"))
+                    this.txtImageUrl.Text = System.Web.HttpUtility.UrlDecode(this.txtImageUrl.Text).Replace("file:///", "");
                 // Any text containing "http" is treated as a web address. The dialog switches to
                 // the web location and percent mode, and the original size is not recorded.
                 if (this.txtImageUrl.Text.Trim().Contains("http"))
