@@ -13,7 +13,7 @@ namespace HTMLWYSIWYG.Design {
 			openFileDialog.Title = "Browse To: Html Editor Template";
 			openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			openFileDialog.CheckFileExists = true;
-			openFileDialog.Filter = "Html Files (*.htm;*.html)|*.htm,*.html|Xml Files (*.xml)|*.xml|All Files (*.*)|*.*";
+			openFileDialog.Filter = "Html Files (*.htm;*.html)|*.htm;*.html|Xml Files (*.xml)|*.xml|All Files (*.*)|*.*";
 		}
 	}
 }
