@@ -1251,7 +1251,8 @@ namespace HTMLWYSIWYG
         /// <summary>
         /// Finds the block to align. If the nearest container is &lt;body&gt;, the Format box is
         /// set to &lt;div&gt; and applied first, so text directly in the body gets a wrapping div
-        /// that can carry text-align. The loop repeats while the selection is still the body.
+        /// that can carry text-align. The loop runs again only when the wrap gave the selection
+        /// another block.
         /// </summary>
         private IHTMLElement getCurrentElementForEditing()
         {
@@ -1267,7 +1268,7 @@ namespace HTMLWYSIWYG
                     }
                     this.iFormat.EditValue = "<div>";
                     this.iFormat_HiddenEditor(null, null);
-                } while (editor.currentSelectedElement.tagName.ToLower() != "body");
+                } while (getParentElement(editor.currentSelectedElement, null) != element);
 
             }
             catch {
@@ -1387,10 +1388,10 @@ namespace HTMLWYSIWYG
                     editor.currentSelectedElement.innerHTML = editor.currentSelectedElement.innerText;
                 }
             }
-            // "<dl>" is swapped for "dd" and written back to the Format box before it is applied.
+            // "<dl>" is swapped for "<dd>" and written back to the Format box before it is applied.
             if (itemToAdd == @"<dl>")
             {
-                itemToAdd = "dd";
+                itemToAdd = "<dd>";
                 this.iFormat.EditValue = itemToAdd;
             }
             if (editor.currentSelectionText != null && (editor.currentSelectionText.text != null) && this.iFormat.EditValue.ToString() != Properties.Resources.FormatNone)
@@ -2345,18 +2346,18 @@ namespace HTMLWYSIWYG
         }
 
         /// <summary>
-        /// The list of block tags is returned empty when addSTRING is null or empty. Only a
-        /// non-empty argument fills the base list and appends its extra tags without duplicates.
+        /// The base list of block tags is always returned. A non-empty argument appends its extra
+        /// tags without duplicates.
         /// </summary>
         private ArrayList GetTheTagsPossibleParent(string addSTRING)
         {
             string textTags = "div,p,h1,h2,h3,h4,h5,h6,li,ul,ol,address,blockquote,dd,dl,dt,pre";
             string[] tags = textTags.Split(new char[] { ',' });
             ArrayList lstTags = new ArrayList();
+            lstTags.AddRange(tags);
             if (!string.IsNullOrEmpty(addSTRING))
             {
                 string[] addTaString = addSTRING.Split(new char[] { ',' });
-                lstTags.AddRange(tags);
                 if (addTaString.Length > 0)
                 {
                     foreach (string s in addTaString)
