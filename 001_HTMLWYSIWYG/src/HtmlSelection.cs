@@ -214,7 +214,6 @@ namespace HTMLWYSIWYG
                 // its parent and reuse it.
                 range.moveToElementText(wrapper);
                 wrapper.setAttribute("specialAnchor", true, 1);
-                wrapper.style.textAlign = "right";
             }
             return wrapper;
         }
