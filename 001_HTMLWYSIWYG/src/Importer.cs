@@ -312,7 +312,7 @@ namespace HTMLWYSIWYG {
 						count++;
 					}
 				} catch (Exception ex) {
-					Resources.Add(image.Value, ex);
+					Resources[image.Value] = ex;
 				}
 			}
 			// update reference to the xhtml fragment (if required)
@@ -363,7 +363,7 @@ namespace HTMLWYSIWYG {
 				} catch (Exception ex) {
 					// The key is taken from the element's src property, while
 					// ImportImages(HtmlDocument) uses GetAttribute("src").
-					Resources.Add((element as mshtml.IHTMLImgElement).src, ex);
+					Resources[(element as mshtml.IHTMLImgElement).src] = ex;
 				}
 			}
 			// very important! set resulted html to the given reference parameter (otherwise, the url to the downloaded image would be lost!). This is done only if at least one image was imported successfully.
@@ -398,7 +398,7 @@ namespace HTMLWYSIWYG {
 						count++;
 					}
 				} catch (Exception ex) {
-					Resources.Add(image.GetAttribute("src"), ex);
+					Resources[image.GetAttribute("src")] = ex;
 				}
 			}
 			// return count
