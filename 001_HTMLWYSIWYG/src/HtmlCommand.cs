@@ -832,7 +832,7 @@ namespace HTMLWYSIWYG
       // The command group is always CGID_MSHTML, so the number is read as an MSHtml id, never as
       // one of the Standard ids. The value goes in as a one-element array. A null showUI maps to
       // DoDefault, true to PromptUser and false to DontPromptUser.
-      bool ret = target.Exec(ref mSHTMLCmdGroup, command, showUI.HasValue ? (showUI.Value ? Native.OleCmdExecOpt.PROMPTUSER : Native.OleCmdExecOpt.DONTPROMPTUSER) : Native.OleCmdExecOpt.DODEFAULT, new object[] { value }, ref output);
+      bool ret = target.Exec(ref mSHTMLCmdGroup, command, showUI.HasValue ? (showUI.Value ? Native.OleCmdExecOpt.PROMPTUSER : Native.OleCmdExecOpt.DONTPROMPTUSER) : Native.OleCmdExecOpt.DODEFAULT, new object[] { value }, ref output) >= 0;
       // The cast runs before ret is checked, so a type mismatch throws even when the call failed.
       // A boxed result must be unboxed to its exact type: if the command returns a boxed Int32, T
       // = Int64 throws InvalidCastException. A null output becomes default(T).

@@ -18,9 +18,10 @@ namespace HTMLWYSIWYG.Native
             [In, Out] IntPtr pCmdText);
 
         /// <summary>
-        /// Without PreserveSig, a failing HRESULT from Exec surfaces as a COMException.
+        /// With PreserveSig, Exec returns its HRESULT: zero or above is success.
         /// </summary>
-        bool Exec([In] ref Guid pguidCmdGroup,
+        [PreserveSig]
+        int Exec([In] ref Guid pguidCmdGroup,
             uint nCmdID,
             OleCmdExecOpt nCmdexecopt,
             [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] Object[] pvaIn,
