@@ -8,6 +8,7 @@ namespace HTMLWYSIWYG.Native
 	/// Shares its name with System.IServiceProvider, so files using both must qualify the one they
 	/// mean.
 	/// </summary>
+	[ComImport]
 	[Guid("6D5140C1-7436-11CE-8034-00AA006009FA")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	internal interface IServiceProvider
