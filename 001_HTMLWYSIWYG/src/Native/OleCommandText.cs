@@ -20,7 +20,7 @@ namespace HTMLWYSIWYG.Native
         /// <value>The handle to the OLECMDTEXT structure.</value>
         public IntPtr Handle
         {
-            get { return this.handle.AddrOfPinnedObject(); }
+            get { return this.textPtr != IntPtr.Zero ? this.textPtr : this.handle.AddrOfPinnedObject(); }
         }
 
         /// <summary>
@@ -40,15 +40,15 @@ namespace HTMLWYSIWYG.Native
         {
             get
             {
-                // cwActual is set by the native side through the pinned structure; only that many
+                // cwActual is set by the native side in the structure returned by Handle; only that many
                 // characters are read, so no terminator is needed.
-                Int32 length = (Int32)this.info.cwActual;
+                Int32 length = this.textPtr != IntPtr.Zero ? Marshal.ReadInt32(this.textPtr, 4) : (Int32)this.info.cwActual;
                 if (length == 0)
                     return String.Empty;
 
                 StringBuilder sb = new StringBuilder(length);
                 for (Int32 i = 0; i < length; i++)
-                    sb.Append((Char)Marshal.ReadInt16(this.textPtr, i * 2));
+                    sb.Append((Char)Marshal.ReadInt16(this.textPtr, 12 + i * 2));
 
                 return sb.ToString();
             }
@@ -75,13 +75,16 @@ namespace HTMLWYSIWYG.Native
             this.query = query;
 
             // Make a text structure
-            this.textPtr = Marshal.AllocHGlobal(checked(textLength * 2));
-            // cwBuf counts characters, not bytes; the buffer above holds two bytes per character,
-            // so 256 characters take 512 bytes. The checked multiply throws OverflowException
-            // rather than allocating a buffer that is too short.
+            this.textPtr = Marshal.AllocHGlobal(checked(12 + textLength * 2));
+            Marshal.WriteInt32(this.textPtr, 0, (Int32)query);
+            Marshal.WriteInt32(this.textPtr, 4, 0);
+            Marshal.WriteInt32(this.textPtr, 8, textLength);
+            // cwBuf counts characters, not bytes; the buffer above holds the three header fields
+            // (12 bytes) followed by the inline text at two bytes per character. The checked
+            // arithmetic throws OverflowException rather than allocating a buffer that is too short.
             this.info = new OLECMDTEXT(textLength, query, this.textPtr);
-            // Pinning keeps the address returned by Handle fixed while native code writes into the
-            // structure, and those writes land in the same object that Text reads.
+            // Handle returns the unmanaged block above, so native writes land in the same memory
+            // that Text reads.
             this.handle = GCHandle.Alloc(this.info, GCHandleType.Pinned);
         }
 
