@@ -787,12 +787,15 @@ namespace HTMLWYSIWYG
         }
 
         /// <summary>
-        /// Choosing a protocol first switches to the external option. That also enables cbType and
-        /// disables the page lookup.
+        /// Choosing a protocol other than the blank entry first switches to the external option.
+        /// That also enables cbType and disables the page lookup.
         /// </summary>
         private void cbType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.radioGroup1.SelectedIndex = 1;
+            if (cbType.SelectedIndex > 0)
+            {
+                this.radioGroup1.SelectedIndex = 1;
+            }
             switch (cbType.SelectedIndex)
             {
                 // blank
@@ -1099,9 +1102,7 @@ namespace HTMLWYSIWYG
         {
             if (radioGroup1.SelectedIndex == 0)
             {
-                // Strips the scheme as cbType's blank entry does; choosing that entry here switched
-                // the radio back to the external option.
-                this.setURLPrefix("");
+                cbType.SelectedIndex = 0;
             }
           
             else if (radioGroup1.SelectedIndex == 2)
