@@ -845,15 +845,17 @@ namespace QUARITIX.GradientMaker
             {
                 // A panel with zero width or height makes the Bitmap constructor throw. That lands
                 // in the catch below, which shows a message.
-                Bitmap bmp = new Bitmap(panel_Gradient.Width, panel_Gradient.Height);
-                Graphics g = Graphics.FromImage(bmp);
-                DrawGradient(g);
+                using (Bitmap bmp = new Bitmap(panel_Gradient.Width, panel_Gradient.Height))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    DrawGradient(g);
 
-                // copy the buffer to the main display
-                Graphics picBoxGraphics = panel_Gradient.CreateGraphics();
-                picBoxGraphics.DrawImageUnscaled(bmp, 0, 0);
-                g.Dispose();
-                picBoxGraphics.Dispose();
+                    // copy the buffer to the main display
+                    using (Graphics picBoxGraphics = panel_Gradient.CreateGraphics())
+                    {
+                        picBoxGraphics.DrawImageUnscaled(bmp, 0, 0);
+                    }
+                }
 
                 // Only set after a successful draw; a failed draw leaves the flag unchanged.
                 IsImageChanged = true;
