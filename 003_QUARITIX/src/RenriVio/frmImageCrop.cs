@@ -142,7 +142,10 @@ namespace RenriVio
                 }
                 catch { }
                 if(objImage != null)
+                {
                     pictureBox.Image = objImage;
+                    this.txtFIlePath.Text = objSaveDlg.FileName;
+                }
                 else
                     MessageBox.Show(this, RenriVio.Properties.Resources.PictureFormatError, RenriVio.Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
