@@ -95,7 +95,10 @@ namespace QUARITIX.HttpLibrary
                 request.AutomaticDecompression = DecompressionMethods.GZip;
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.Accept = "text/xml";
-                referer = request.Address.Authority;
+                if (String.IsNullOrEmpty(referer))
+                {
+                    referer = request.Address.Authority;
+                }
 
                 // A shared container sends the cookies it holds and also stores any cookies the
                 // response sets, so a session carries over between calls that pass the same
@@ -114,18 +117,20 @@ namespace QUARITIX.HttpLibrary
                 {
                     request.UserAgent = userAgent;
 
+                    // The proxy is built from its host and port as separate values.
+                    WebProxy webProxy = new WebProxy(proxy.IpOrServerName, proxy.Port);
+
                     if (proxy.Username != String.Empty && proxy.Password != String.Empty&&proxy.UseAuthentication)
                     {
-                        request.Credentials =
+                        webProxy.Credentials =
                             new NetworkCredential(proxy.Username, proxy.Password);
                     }
                     else
                     {
-                        request.Credentials = CredentialCache.DefaultNetworkCredentials;
+                        webProxy.Credentials = CredentialCache.DefaultNetworkCredentials;
                     }
 
-                    // The proxy is built from its host and port as separate values.
-                    request.Proxy = new WebProxy(proxy.IpOrServerName, proxy.Port);
+                    request.Proxy = webProxy;
                 }
 
                 if (!String.IsNullOrEmpty(userAgent))
@@ -193,7 +198,10 @@ namespace QUARITIX.HttpLibrary
                 request.ReadWriteTimeout = timeout;
                 request.KeepAlive = true;
                 request.AllowAutoRedirect = followRedirects;
-                referer = request.Address.Authority;
+                if (String.IsNullOrEmpty(referer))
+                {
+                    referer = request.Address.Authority;
+                }
 
                 if (cookies != null)
                 {
@@ -209,17 +217,19 @@ namespace QUARITIX.HttpLibrary
                 {
                     request.UserAgent = userAgent;
 
+                    WebProxy webProxy = new WebProxy(proxy.IpOrServerName, proxy.Port);
+
                     if (proxy.Username != String.Empty && proxy.Password != String.Empty && proxy.UseAuthentication)
                     {
-                        request.Credentials =
+                        webProxy.Credentials =
                             new NetworkCredential(proxy.Username, proxy.Password);
                     }
                     else
                     {
-                        request.Credentials = CredentialCache.DefaultNetworkCredentials;
+                        webProxy.Credentials = CredentialCache.DefaultNetworkCredentials;
                     }
 
-                    request.Proxy = new WebProxy(proxy.IpOrServerName, proxy.Port);
+                    request.Proxy = webProxy;
                 }
 
                 if (!String.IsNullOrEmpty(userAgent))
@@ -494,7 +504,10 @@ namespace QUARITIX.HttpLibrary
                 response = (HttpWebResponse)request.GetResponse();
                 // Image.FromStream decodes any format GDI+ knows. Data that is not an image
                 // throws, and the catch returns null.
-                Image image = Bitmap.FromStream(response.GetResponseStream());
+                MemoryStream imageStream = new MemoryStream();
+                response.GetResponseStream().CopyTo(imageStream);
+                imageStream.Position = 0;
+                Image image = Bitmap.FromStream(imageStream);
 
                 return image;
             }
