@@ -392,6 +392,8 @@ namespace WebElement
             FileType = pFileType;
             Comment = pComment;
             NavigationTitle = pNavigationTitle;
+            DateAdd = pDateAdd;
+            PageTitle = pPageTitle;
             NavigationIcon = pNavigationIcon;
             PageTransition = pPageTransition;
             HTMLArea = pHTMLArea;
