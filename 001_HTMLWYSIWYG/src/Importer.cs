@@ -128,8 +128,8 @@ namespace HTMLWYSIWYG {
 		private static void RebaseElement(mshtml.IHTMLElement element, string pathAttributeName, string path) {
 			string url = element.getAttribute(pathAttributeName, 1) as string;
 			// Decoding makes the name match the file that was saved. For example, "a%20b.png"
-			// becomes "a b.png". UrlDecode also turns "+" into a space.
-			url = HttpUtility.UrlDecode(url);
+			// becomes "a b.png". A "+" is kept, as in a file name.
+			url = HttpUtility.UrlDecode(url?.Replace("+", "%2B"));
 			RebaseElement(element, pathAttributeName, path, Path.GetFileName(url));
 		}
 		private static void RebaseElement(mshtml.IHTMLElement element,string pathAttributeName,string path,string name) {
