@@ -87,7 +87,7 @@ namespace Tests
         [Fact]
         public void ImageIsCroppedResizedFlippedShadowedSavedAndInserted()
         {
-            string source = Path.Combine(dir, "in.png"), cropped = Path.Combine(dir, "crop.png"), saved = Path.Combine(dir, "out.jpg");
+            string source = Path.Combine(dir, "in+1.png"), cropped = Path.Combine(dir, "crop.png"), saved = Path.Combine(dir, "out.jpg");
             using (Bitmap bitmap = new Bitmap(60, 20))
             using (Graphics g = Graphics.FromImage(bitmap))
             {

@@ -83,6 +83,11 @@ namespace Tests
                 Assert.Equal("<p>One</p><div><p style=\"text-align: center\"><span style=\"color: red\"><span style=\"font-size: 18pt\"><strong>Two</strong></span></span></p></div>", uc.getHTML());
                 Field<BarItem>(uc, "iUndo").PerformClick();
                 Assert.Equal(sized, uc.getHTML());
+
+                // Aligning from a caret in the bold text aligns its paragraph.
+                Click(editor, Element(editor, "STRONG", 0));
+                Field<BarItem>(uc, "iJustifyRight").PerformClick();
+                Assert.StartsWith("<p>One</p><div><p style=\"text-align: right\">", uc.getHTML());
             }
         }
 
