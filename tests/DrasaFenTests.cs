@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// DrasaFen's dialogs (W8 registration, the offer of W7), driven on the test thread: a timer
+    /// DrasaFen's dialogs (registration, the upgrade offer), driven on the test thread: a timer
     /// answers the modal windows they open and records the text of each message box.
     /// </summary>
     public class DrasaFenTests : IDisposable

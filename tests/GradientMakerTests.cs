@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// GradientMaker's jobs G1-G6 through frmGradientMaker's own controls and handlers. The file
+    /// GradientMaker's jobs through frmGradientMaker's own controls and handlers. The file
     /// dialogs and the closing question are answered by a timer while they are open.
     /// </summary>
     public class GradientMakerTests : IDisposable
@@ -82,7 +82,7 @@ namespace Tests
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         [Fact]
-        public void G1_Preview_ModesColoursAndSize()
+        public void PreviewModesColoursAndSize()
         {
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_Width").Value = 120;
             C<DevExpress.XtraEditors.TextEdit>("txtHTMColorCodeStart").Text = "#FF0000";
@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G2_ImageBlend_PresetShapesTheGradient()
+        public void ImageBlendPresetShapesTheGradient()
         {
             C<DevExpress.XtraEditors.CheckEdit>("checkBox_EndColor").Checked = true; // black to white, vertical
             ListBox presets = C<ListBox>("listBox_ImageBlendExamples");
@@ -139,7 +139,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G3_Text_PositionAlphaAndGradient()
+        public void TextPositionAlphaAndGradient()
         {
             // Background black (no end colour), text yellow, top left at the 5 px borders.
             C<TextBox>("textBox").Text = "WWW";
@@ -170,7 +170,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G4_SaveImage_FiveFormatsThenSaveAndClose()
+        public void SaveImageInFiveFormatsThenSaveAndClose()
         {
             string[] magic = { "FF-D8", "42-4D", "47-49", "49-49", "89-50" }; // JPEG, BMP, GIF, TIFF, PNG in the filter's order
             for (int i = 1; i <= 5; i++)
@@ -191,7 +191,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G5_Workspace_SaveAndOpenRestoresSettings()
+        public void WorkspaceSaveAndOpenRestoresSettings()
         {
             C<ComboBox>("comboBox_GradientMode").SelectedIndex = 5;
             C<DevExpress.XtraEditors.SpinEdit>("numericUpDown_CenterHeight").Value = 70;
@@ -232,7 +232,7 @@ namespace Tests
         }
 
         [Fact]
-        public void G6_ClosingWithUnsavedChangesAsks()
+        public void ClosingWithUnsavedChangesAsks()
         {
             C<TextBox>("textBox").Text = "changed";
             WhenDialog(d => { d.DialogResult = DialogResult.No; return true; });

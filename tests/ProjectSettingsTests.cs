@@ -17,7 +17,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// W3 project settings and L3 template catalogue: dlgProjectSettings driven on the test thread,
+    /// Project settings and the template catalogue: dlgProjectSettings driven on the test thread,
     /// the project written to a file and opened again; the FTP test against a local pyftpdlib.
     /// </summary>
     [Collection("WebElement")]

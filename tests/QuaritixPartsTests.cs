@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The string encryption (L5) and the crop dialog frmImageCrop with its rectangle tracker, used
+    /// The string encryption and the crop dialog frmImageCrop with its rectangle tracker, used
     /// as AddImageDialog uses it (the whole crop is in EditorDialogsTests).
     /// </summary>
     public class QuaritixPartsTests : IDisposable
@@ -51,7 +51,7 @@ namespace Tests
             ((Button)typeof(frmImageCrop).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
 
         [Fact]
-        public void L5_EncryptDecrypt_RoundTrip()
+        public void EncryptDecryptRoundTrip()
         {
             string cipher = QUARITIXStringAndFileCrypto.Encrypt("ftp pass wörd", "phrase");
             Assert.NotEqual("ftp pass wörd", cipher);

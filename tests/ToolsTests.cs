@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// W4-W6, the main window's tools: a folder published with dlgUploadViaFTP to a local
+    /// The main window's tools: a folder published with dlgUploadViaFTP to a local
     /// pyftpdlib, the mobile redirect snippets, search and replace over the project's pages.
     /// </summary>
     [Collection("WebElement")]

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// W7 (update and promotion check) and L2 (HttpClient) against an HttpListener on 127.0.0.1.
+    /// The update and promotion check and HttpClient against an HttpListener on 127.0.0.1.
     /// </summary>
     public class UpdateTests : IDisposable
     {
