@@ -1396,12 +1396,12 @@ namespace HTMLWYSIWYG
             }
             if (editor.currentSelectionText != null && (editor.currentSelectionText.text != null) && this.iFormat.EditValue.ToString() != Properties.Resources.FormatNone)
             {
-                string resultText = string.Format("{0}{1}{2}", (object)itemToAdd, (object)editor.currentSelectionText.htmlText, (object)itemToAdd.Replace("<", @"</"));
+                string resultText = string.Format("{0}{1}{2}", itemToAdd, editor.currentSelectionText.htmlText, itemToAdd.Replace("<", @"</"));
                 editor.currentSelectionText.pasteHTML(resultText);
             }
             else
             {
-                editor.Commands.FormatBlock.Execute(false, (object)itemToAdd);
+                editor.Commands.FormatBlock.Execute(false, itemToAdd);
             }
             CreateMenuForDomNavigation();
         }
@@ -1566,7 +1566,7 @@ namespace HTMLWYSIWYG
                             // Inline styles on a partial selection wrap only the selected plain
                             // text in a span. Markup inside the selection is replaced by that
                             // text.
-                            htmlText = string.Format("<span style=\"{0}: {1}\">", (object)styleName, (object)styleValue) + editor.currentSelectionText.text + "</span>";
+                            htmlText = string.Format("<span style=\"{0}: {1}\">", styleName, styleValue) + editor.currentSelectionText.text + "</span>";
                             editor.currentSelectionText.pasteHTML(htmlText);
                         }
                         changeIsOnProgress = false;
@@ -2268,7 +2268,7 @@ namespace HTMLWYSIWYG
                         }
                         else
                         {
-                            htmlText = string.Format("<span style=\"font-family: {0}\">", (object)this.iFontSet.EditValue.ToString()) + editor.currentSelectionText.text + "</span>";
+                            htmlText = string.Format("<span style=\"font-family: {0}\">", this.iFontSet.EditValue.ToString()) + editor.currentSelectionText.text + "</span>";
                             editor.currentSelectionText.pasteHTML(htmlText);
                         }
                     changeIsOnProgress = false;
