@@ -129,22 +129,22 @@ namespace RenriVio
         private void btnLoadImage_Click(object sender, System.EventArgs e)
         {
             Application.DoEvents();
-            System.Windows.Forms.OpenFileDialog objSaveDlg = new System.Windows.Forms.OpenFileDialog();
-            objSaveDlg.Filter = RenriVio.Properties.Resources.ImagesExtension;
+            System.Windows.Forms.OpenFileDialog objOpenDlg = new System.Windows.Forms.OpenFileDialog();
+            objOpenDlg.Filter = RenriVio.Properties.Resources.ImagesExtension;
 
-            if (objSaveDlg.ShowDialog() == DialogResult.OK)
+            if (objOpenDlg.ShowDialog() == DialogResult.OK)
             {
                 Application.DoEvents();
                 Image objImage = null;
                 try
                 {
-                    objImage = Image.FromFile(objSaveDlg.FileName);
+                    objImage = Image.FromFile(objOpenDlg.FileName);
                 }
                 catch { }
                 if(objImage != null)
                 {
                     pictureBox.Image = objImage;
-                    this.txtFIlePath.Text = objSaveDlg.FileName;
+                    this.txtFIlePath.Text = objOpenDlg.FileName;
                 }
                 else
                     MessageBox.Show(this, RenriVio.Properties.Resources.PictureFormatError, RenriVio.Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Warning);
