@@ -1861,7 +1861,7 @@ namespace WebElement
                     // The contact form control receives the email-form fields by ref; AddNewFile
                     // reads every label and setting back from the control. The fields are still
                     // empty here (LoadFileInfo runs later, in OnShown), so they start from the
-                    // ProjectFile defaults; a new page used to save them as null/0.
+                    // ProjectFile defaults.
                     ProjectFile contactDefaults = new ProjectFile();
                     firstNameLabel = contactDefaults.FirstNameLabel; lastNameLabel = contactDefaults.LastNameLabel; companyLabel = contactDefaults.CompanyLabel;
                     emailLabel = contactDefaults.EmailLabel; commentLabel = contactDefaults.CommentLabel; phoneLabel = contactDefaults.PhoneLabel;
@@ -2155,7 +2155,7 @@ namespace WebElement
             file.ThisPageIsSubMenu = checkEditGetPArent.Checked;
             file.HidePageTitle = checkEditHidePageTitle.Checked;
             // FocusedNode is null when the tree is empty (no menus yet); the parent is then left
-            // at -1, as SaveExistingFile does (reading Id used to throw).
+            // at -1, as SaveExistingFile does.
             if (checkEditGetPArent.Checked && treeListWebSiteMenu.FocusedNode != null)
             {
                 file.ParentMenu = treeListWebSiteMenu.FocusedNode.Id;
@@ -2340,8 +2340,7 @@ namespace WebElement
             }
 
             // With a parent box checked but no focused node, the stored ParentMenu stays as it
-            // was. Unchecking the box makes the page top-level again (it used to keep its old
-            // parent, so the menu still showed it under that parent).
+            // was. Unchecking the box makes the page top-level again.
             if (checkEditGetPArent.Checked)
             {
                 TreeListNode sn = treeListWebSiteMenu.FocusedNode;
@@ -2565,8 +2564,7 @@ namespace WebElement
             {
                 int whichId = 0;
                 // Searches the root nodes and, through GetNodeTOFocus, all their descendants for
-                // the stored parent id (it used to stop at the children, so a deeper parent was
-                // not selected and saving took the first node as the parent).
+                // the stored parent id, so a parent at any depth is selected.
                 foreach (TreeListNode n in treeListWebSiteMenu.Nodes)
                 {
 
@@ -2798,7 +2796,7 @@ namespace WebElement
         /// <summary>
         /// A new gallery or FAQ page may have stored photos or FAQ entries under tempsId while the
         /// dialog was open; cancel removes them. For an existing page tempsId is its stored MenuId,
-        /// so this used to remove all its stored entries too: an existing page keeps them.
+        /// and its stored entries are kept.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
