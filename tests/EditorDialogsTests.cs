@@ -106,7 +106,9 @@ namespace Tests
                     // A rectangle dragged from its bottom right corner to its top left.
                     foreach (int[] step in new[] { new[] { 0, 40, 20 }, new[] { 1, 20, 10 }, new[] { 1, 0, 0 }, new[] { 2, 0, 0 } })
                     {
+                        Image frame = (Image)typeof(GalroRo.cTorlalioTracker).GetField("TrackerImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(crop.MT);
                         typeof(Control).GetMethod("OnMouse" + new[] { "Down", "Move", "Up" }[step[0]], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(crop.pictureBox, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step[1], step[2], 0) });
+                        if (step[0] == 1) Assert.Throws<ArgumentException>(() => frame.Width); // a move lets go of the frame before it
                     }
                     WhenSaveDialog(cropped);
                     Find<Button>(crop, "cmdGetSelection").PerformClick();

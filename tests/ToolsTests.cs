@@ -68,24 +68,35 @@ namespace Tests
                     FTPPassword = QUARITIXStringAndFileCrypto.Encrypt("s3cret", WebElement.Properties.Settings.Default.SettingsPasswordPass),
                     FTPRootDirectory = "/www",
                 };
-                using (var dlg = new dlgUploadViaFTP(site))
-                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                Func<string> publish = () =>
                 {
-                    // Closes this thread's message boxes, and the dialog once the upload has ended
-                    // (Pause disabled) or after a minute.
-                    DateTime deadline = DateTime.Now.AddMinutes(1);
-                    timer.Tick += (s, e) =>
+                    string message = null;
+                    using (var dlg = new dlgUploadViaFTP(site))
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                            if (!f.InvokeRequired && Dialogs.MessageBoxText(f) != null) f.Close();
-                        if (!dlg.Controls.Find("btnStop", true)[0].Enabled || DateTime.Now > deadline) dlg.Close();
-                    };
-                    timer.Start();
-                    dlg.ShowDialog();
-                }
+                        // Closes this thread's message boxes, and the dialog once the upload has
+                        // ended (Pause disabled) or after a minute.
+                        DateTime deadline = DateTime.Now.AddMinutes(1);
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                                if (!f.InvokeRequired && Dialogs.MessageBoxText(f) != null) { message = Dialogs.MessageBoxText(f); f.Close(); }
+                            if (!dlg.Controls.Find("btnStop", true)[0].Enabled || DateTime.Now > deadline) dlg.Close();
+                        };
+                        timer.Start();
+                        dlg.ShowDialog();
+                    }
+                    return message;
+                };
+                Assert.Equal("Job completed.", publish());
                 foreach (var f in files)
                     Assert.Equal(f.Item2, File.ReadAllBytes(Path.Combine(root, "www", f.Item1)));
                 Assert.True(File.Exists(Path.Combine(site, "data", "a")));
+
+                // A file the server refuses (a folder stands at its name) is reported, not completed.
+                File.Delete(Path.Combine(root, "www", "index.html"));
+                Directory.CreateDirectory(Path.Combine(root, "www", "index.html"));
+                Assert.Equal("1 of 4 file(s) could not be uploaded.", publish());
             }
             finally
             {

@@ -223,4 +223,12 @@ namespace mshtml
     public interface IHTMLEditServices { }
 
     public interface IDisplayPointer { }
+
+    public interface IMarkupContainer { }
+
+    public interface IMarkupPointer { }
+
+    public interface ISelectionServices { }
+
+    public enum _SELECTION_TYPE { SELECTION_TYPE_None, SELECTION_TYPE_Caret, SELECTION_TYPE_Text, SELECTION_TYPE_Control }
 }

@@ -20,7 +20,7 @@ namespace HTMLWYSIWYG.Native
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.Error)]
-        int PostEditorEventNotify(
+        int PreHandleEvent(
             [In] int inEvtDispId, 
             [In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pIEventObj);
 
@@ -32,13 +32,13 @@ namespace HTMLWYSIWYG.Native
 
         [MethodImpl(MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.Error)]
-        int PreHandleEvent(
+        int TranslateAccelerator(
             [In] int inEvtDispId, 
             [In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pIEventObj);
 
         [MethodImpl(MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.Error)]
-        int TranslateAccelerator(
+        int PostEditorEventNotify(
             [In] int inEvtDispId, 
             [In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pIEventObj);
     }
@@ -64,18 +64,37 @@ namespace HTMLWYSIWYG.Native
             IHTMLEditDesigner designer
             );
 
-        new void FreezeVirtualCaretPos(
-            [In] Int32 fReCompute
+        new void GetSelectionServices(
+            [In, MarshalAs(UnmanagedType.Interface)] IMarkupContainer pIContainer,
+            [Out, MarshalAs(UnmanagedType.Interface)] out ISelectionServices ppSelSvc
             );
 
-        new void MoveToSelectionAnchorEx(
+        new void MoveToSelectionAnchor(
+            [In, MarshalAs(UnmanagedType.Interface)] IMarkupPointer pIStartAnchor
+            );
+
+        new void MoveToSelectionEnd(
+            [In, MarshalAs(UnmanagedType.Interface)] IMarkupPointer pIEndAnchor
+            );
+
+        new void SelectRange(
+            [In, MarshalAs(UnmanagedType.Interface)] IMarkupPointer pStart,
+            [In, MarshalAs(UnmanagedType.Interface)] IMarkupPointer pEnd,
+            [In] _SELECTION_TYPE eType
+            );
+
+        void MoveToSelectionAnchorEx(
             [In, MarshalAs(UnmanagedType.Interface)] IDisplayPointer pIStartAnchor
             );
 
-        new void MoveToSelectionEndEx(
+        void MoveToSelectionEndEx(
             [In, MarshalAs(UnmanagedType.Interface)] IDisplayPointer pIEndAnchor);
 
-        new void UnFreezeVirtualCaretPos(
+        void FreezeVirtualCaretPos(
+            [In] Int32 fReCompute
+            );
+
+        void UnFreezeVirtualCaretPos(
             [In] Int32 fReset
             );
 	}

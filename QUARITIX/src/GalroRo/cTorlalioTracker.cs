@@ -339,6 +339,8 @@ namespace GalroRo
 			{
 				if (m_enMM == MOUSE_MODE.MM_DRAWING)
 				{
+					// TrackerImage is the clone made on MouseDown or by the previous move.
+					TrackerImage.Dispose();
 					TrackerImage = (Bitmap)DrawingImage.Clone();
 					Graphics gImg = Graphics.FromImage(TrackerImage);
 

@@ -235,6 +235,7 @@ namespace WebElement.FTP {
             _userAction = UserAction.Upload;
             progressBarControl1.EditValue = 0;
             int cnt = 0;
+            int failed = 0;
             int totalCount = files.Length;
             foreach (var f in files) {
                 try {
@@ -305,13 +306,16 @@ namespace WebElement.FTP {
                     // to completion.
                     if (cancelJob) break;
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    failed++;
+                    DialogAppend(ftp, string.Format("{0} - {1}", f, ex.Message), Color.Red);
                 }
             }
 
-            tslTransferProgress.Text = Properties.Resources.JobCompleted;
+            string result = failed == 0 ? Properties.Resources.JobCompleted : string.Format("{0} of {1} file(s) could not be uploaded.", failed, totalCount);
+            tslTransferProgress.Text = result;
             if (!cancelJob)
-                MessageBox.Show(this, Properties.Resources.JobCompleted, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, result, Application.ProductName, MessageBoxButtons.OK, failed == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
 
             // The finally block closes and disposes the client even when the folder delete throws.
             // Delete errors are swallowed, so the dialog still reaches its finished state.
