@@ -230,5 +230,5 @@ namespace mshtml
 
     public interface ISelectionServices { }
 
-    public enum _SELECTION_TYPE { SELECTION_TYPE_None, SELECTION_TYPE_Caret, SELECTION_TYPE_Text, SELECTION_TYPE_Control }
+    public enum _SELECTION_TYPE { }
 }
